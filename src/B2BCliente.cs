@@ -12,7 +12,7 @@ namespace _elmeTix
 {
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.B2BCliente")]
 	[DataContract]
-	public class B2BCliente : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class B2BCliente : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		private int _bcl_Codigo;	
 		

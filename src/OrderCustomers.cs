@@ -14,7 +14,7 @@ namespace _elmeTix
     /// </summary>
     [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.OrderCustomers")]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class OrderCustomers : INotifyPropertyChanging, INotifyPropertyChanged
+    public partial class OrderCustomers : INotifyPropertyChanging, INotifyPropertyChanged
     {
         
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);

@@ -13,7 +13,7 @@ namespace _elmeTix
 	/// </summary>
 	[Table(Name = "dbo.Orders_Covers")]
 	[DataContract]
-	public class Orders_Covers : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class Orders_Covers : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		/// <summary>
 		/// Identity key, read back after insert through AutoSync.OnInsert. It is zero until the row

@@ -8,20 +8,8 @@ namespace _elmeTix
 	using System;
 	using System.Runtime.Serialization;
 
-	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.TB_CentralShop")]
 	public partial class TB_CentralShop : INotifyPropertyChanging, INotifyPropertyChanged
 	{
-
-		/// <summary>
-		/// One shared args object serves every changing notice. The empty name means no single
-		/// property is named.
-		/// </summary>
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
-
-		private int _loj_Codigo;
-		
-		private string _loj_Nome;
 
 		private string _loj_Address;
 
@@ -52,73 +40,39 @@ namespace _elmeTix
 		private System.Nullable<int> _loj_AgentIdAPInfoAuto;
 
 		private System.Nullable<System.DateTime> _loj_DateLastCheck;
-	
-		private EntitySet<Orders> _Orders;
 
-		#region Définitions des méthodes d'extensibilité
-    partial void OnLoaded();
-    partial void OnValidate(System.Data.Linq.ChangeAction action);
-    partial void OnCreated();
+		#region Extensibility method definitions
+    partial void Onloj_AddressChanging(string value);
+    partial void Onloj_AddressChanged();
+    partial void Onloj_PhoneChanging(string value);
+    partial void Onloj_PhoneChanged();
+    partial void Onloj_DateUpdateChanging(System.Nullable<System.DateTime> value);
+    partial void Onloj_DateUpdateChanged();
+    partial void Onloj_TimestampDateUpdateChanging(System.Nullable<System.DateTime> value);
+    partial void Onloj_TimestampDateUpdateChanged();
+    partial void Onloj_StatusChanging(System.Nullable<int> value);
+    partial void Onloj_StatusChanged();
+    partial void Onloj_ServeurAPChanging(string value);
+    partial void Onloj_ServeurAPChanged();
+    partial void Onloj_ServImportDatabaseChanging(string value);
+    partial void Onloj_ServImportDatabaseChanged();
+    partial void Onloj_ServeurAPInfoAutoChanging(string value);
+    partial void Onloj_ServeurAPInfoAutoChanged();
+    partial void Onloj_TaskIdAPInfoAutoChanging(System.Nullable<int> value);
+    partial void Onloj_TaskIdAPInfoAutoChanged();
+    partial void Onloj_CanceledAPInfoAutoChanging(System.Nullable<bool> value);
+    partial void Onloj_CanceledAPInfoAutoChanged();
+    partial void Onloj_DatabaseImportAPInfoAutoChanging(string value);
+    partial void Onloj_DatabaseImportAPInfoAutoChanged();
+    partial void Onloj_ServerNameImportAPInfoAutoChanging(string value);
+    partial void Onloj_ServerNameImportAPInfoAutoChanged();
+    partial void Onloj_MultiSessionAPInfoChanging(System.Nullable<bool> value);
+    partial void Onloj_MultiSessionAPInfoChanged();
+    partial void Onloj_AgentIdAPInfoAutoChanging(System.Nullable<int> value);
+    partial void Onloj_AgentIdAPInfoAutoChanged();
+    partial void Onloj_DateLastCheckChanging(System.Nullable<System.DateTime> value);
+    partial void Onloj_DateLastCheckChanged();
     #endregion
-		
-		public TB_CentralShop()
-		{
-			// The callbacks keep both ends linked. Adding an order points its TB_CentralShop here,
-			// and removing it clears that.
-			this._Orders = new EntitySet<Orders>(new Action<Orders>(this.attach_Orders), new Action<Orders>(this.detach_Orders));
-			OnCreated();
-		}
-		
-		/// <summary>
-		/// Identity column: the database assigns loj_Codigo on insert, and a new shop reads 0 until
-		/// then.
-		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_loj_Codigo", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
-		[DataMember(Order=1)]
-		public int loj_Codigo
-		{
-			get
-			{
-				return this._loj_Codigo;
-			}
-			set
-			{
-				if ((this._loj_Codigo != value))
-				{
-					// The partial hook runs before any event or write, so an implementation that
-					// throws leaves the value and the listeners untouched.
-					this.Onloj_CodigoChanging(value);
-					this.SendPropertyChanging();
-					this._loj_Codigo = value;
-					this.SendPropertyChanged("loj_Codigo");
-					this.Onloj_CodigoChanged();
-				}
-			}
-		}
-		
-		/// <summary>
-		/// NVarChar(100) holds Unicode text, at most 100 characters.
-		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_loj_Nome", DbType="NVarChar(100)")]
-		[DataMember(Order=2)]
-		public string loj_Nome
-		{
-			get
-			{
-				return this._loj_Nome;
-			}
-			set
-			{
-				if ((this._loj_Nome != value))
-				{
-					this.Onloj_NomeChanging(value);
-					this.SendPropertyChanging();
-					this._loj_Nome = value;
-					this.SendPropertyChanged("loj_Nome");
-					this.Onloj_NomeChanged();
-				}
-			}
-		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_loj_Address", DbType="NVarChar(255)")]
 		[DataMember(Order = 3)]
@@ -453,66 +407,6 @@ namespace _elmeTix
 					this.Onloj_DateLastCheckChanged();
 				}
 			}
-		}
-
-		/// <summary>
-		/// On Orders, ord_ShopCodeProduction is also the key of Loja and of Ticket. An order linked
-		/// here shares that column with those two references.
-		/// </summary>
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="TB_CentralShop_Orders", Storage="_Orders", ThisKey="loj_Codigo", OtherKey="ord_ShopCodeProduction")]
-		[DataMember(Order = 33, EmitDefaultValue = false)]
-		public EntitySet<Orders> Orders
-		{
-			get
-			{
-				// While serializing, an unloaded set gives null, and EmitDefaultValue = false
-				// leaves it out. Writing a shop therefore fires no deferred query for its orders.
-				if (serializing && !_Orders.HasLoadedOrAssignedValues) return null;
-				return this._Orders;
-			}
-			set
-			{
-				// Assign replaces the set's contents with the given orders.
-				this._Orders.Assign(value);
-			}
-		}
-		
-		public event PropertyChangingEventHandler PropertyChanging;
-		
-		public event PropertyChangedEventHandler PropertyChanged;
-		
-		protected virtual void SendPropertyChanging()
-		{
-			// This is raised before the write, so listeners can still read the old value.
-			if ((this.PropertyChanging != null))
-			{
-				this.PropertyChanging(this, emptyChangingEventArgs);
-			}
-		}
-		
-		protected virtual void SendPropertyChanged(String propertyName)
-		{
-			if ((this.PropertyChanged != null))
-			{
-				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
-			}
-		}
-		
-		private void attach_Orders(Orders entity)
-		{
-			this.SendPropertyChanging();
-			// This goes through Orders.TB_CentralShop, which copies loj_Codigo into
-			// ord_ShopCodeProduction at this moment. A shop not yet inserted still has loj_Codigo
-			// 0.
-			entity.TB_CentralShop = this;
-		}
-		
-		private void detach_Orders(Orders entity)
-		{
-			this.SendPropertyChanging();
-			// Orders.TB_CentralShop = null sets ord_ShopCodeProduction to null. That is the same
-			// column Loja and Ticket read as their key.
-			entity.TB_CentralShop = null;
 		}
 	}
 }

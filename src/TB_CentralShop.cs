@@ -20,7 +20,7 @@ namespace _elmeTix
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Loja")]
     [DataContract]
-    public class TB_CentralShop : INotifyPropertyChanging, INotifyPropertyChanged
+    public partial class TB_CentralShop : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
 		/// <summary>

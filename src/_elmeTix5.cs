@@ -1,5 +1,6 @@
 namespace _elmeTix {
 	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
 	using System.ComponentModel;
 	using System;
 	using System.Collections.Generic;

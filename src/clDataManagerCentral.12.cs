@@ -164,7 +164,7 @@ namespace _elmeTix
                     {
                         // The helper's result is passed as the original state, so LINQ to SQL
                         // compares it with the incoming ticket to build the UPDATE.
-                        objDataContex.Ticket.Attach(p_ticket, this.up_GenericUpdateAttach(p_ticket));
+                        objDataContex.Ticket.Attach(p_ticket, this.up_GenericUpdateAttach<Ticket>(p_ticket));
 
                         #region - FluxoCaixa
 
@@ -375,7 +375,7 @@ namespace _elmeTix
                                 // and SingleOrDefault throws if central holds more than one such
                                 // row.
                                 if (oneRow.fcx_NumeroTicket.HasValue)
-                                    dbRow = this.up_GenericUpdateAttach(oneRow);
+                                    dbRow = this.up_GenericUpdateAttach<FluxoCaixa>(oneRow);
                                 else
                                 {
                                     dbRow =
@@ -554,12 +554,12 @@ namespace _elmeTix
                             // The ticket is attached only to give the movement a tracked parent in
                             // this context. It is attached with its looked-up state as the
                             // original, so no ticket columns change.
-                            dbContex.Ticket.Attach(lTicket, this.up_GenericUpdateAttach(lTicket));
+                            dbContex.Ticket.Attach(lTicket, this.up_GenericUpdateAttach<Ticket>(lTicket));
 							// PROCEDURE SI TICKET
 
                             if (lTicket.FluxoCaixa != null)
                             {
-                                FluxoCaixa fluxoInSybase = this.up_GenericUpdateAttach(oneFluxo);
+                                FluxoCaixa fluxoInSybase = this.up_GenericUpdateAttach<FluxoCaixa>(oneFluxo);
                                 if (fluxoInSybase != null) //PROCEDURE SI FCX EXISTE dans SYBASE
                                 {
                                     try
@@ -651,12 +651,12 @@ namespace _elmeTix
                         // ssi Ticket.
                         using (DataCentralDataContext dbContex = new DataCentralDataContext(this.s_ConnexionStringCentrale))
                         {
-                            dbContex.Ticket.Attach(lTicket, this.up_GenericUpdateAttach(lTicket));
+                            dbContex.Ticket.Attach(lTicket, this.up_GenericUpdateAttach<Ticket>(lTicket));
                             // When the ticket's piece collection is null, nothing is queued, yet
                             // the empty submit below still adds the piece to the returned list.
                             if (lTicket.TicketPeca != null)
                             {
-                                var pieceRow = this.up_GenericUpdateAttach(onePeca);
+                                var pieceRow = this.up_GenericUpdateAttach<TicketPeca>(onePeca);
                                 if (pieceRow != null) //PROCEDURE SI exist
                                 {
                                     //PROCEDURE TicketPeca exist déjà, UPDATE
@@ -732,12 +732,12 @@ namespace _elmeTix
                         // ssi Piece exist.
                         using (DataCentralDataContext dbContex = new DataCentralDataContext(this.s_ConnexionStringCentrale))
                         {
-                            dbContex.TicketPeca.Attach(lPiece, this.up_GenericUpdateAttach(lPiece));
+                            dbContex.TicketPeca.Attach(lPiece, this.up_GenericUpdateAttach<TicketPeca>(lPiece));
                             if (lPiece.TicketPecaServico != null)
                             {
                                 if (oneService.tps_CodigoServico < 0)
                                     oneService.tps_CodigoServico = 0;
-                                var serviceRow = this.up_GenericUpdateAttach(oneService);
+                                var serviceRow = this.up_GenericUpdateAttach<TicketPecaServico>(oneService);
                                 if (serviceRow != null) //PROCEDURE SI exist
                                 {
                                     //PROCEDURE TicketPecaServico exist déjà, UPDATE
@@ -797,6 +797,16 @@ namespace _elmeTix
                 log.TraceException(exc);
                 return null;
             }
+        }
+
+        /// <summary>
+        /// Week of the year of a date: weeks start on Monday, and week 1 is the first with at
+        /// least four days of the new year.
+        /// </summary>
+        private static int GetWeekNumber(DateTime p_date)
+        {
+            return System.Globalization.CultureInfo.InvariantCulture.Calendar.GetWeekOfYear(
+                p_date, System.Globalization.CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
         }
     }
 }

@@ -377,17 +377,5 @@ namespace _elmeTix
 			return false;
 		}
 	}
-
-	/// <summary>
-	/// Works through DbCommand so any ADO.NET provider can create the parameter. The value is
-	/// passed as an object, and the provider infers its type.
-	/// </summary>
-	private static void AddCommandParameter(DbCommand p_Command, string p_Name, object p_Value)
-	{
-		DbParameter wParameter = p_Command.CreateParameter();
-		wParameter.ParameterName = p_Name;
-		wParameter.Value = p_Value;
-		p_Command.Parameters.Add(wParameter);
-	}
     }
 }

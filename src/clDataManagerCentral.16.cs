@@ -1745,7 +1745,7 @@ namespace _elmeTix
 
                                             dataDetalheFormatoContagem.zdr_NrPiecesProducedOnSite = oneZdiaDetalheFormatoContagem.zdr_NrPiecesProducedOnSite;
                                             dataDetalheFormatoContagem.zdr_NrPiecesRemaining = oneZdiaDetalheFormatoContagem.zdr_NrPiecesRemaining;
-                                            dataDetalheFormatoContagem.zdr_CleanwayNotTotalA = oneZdiaDetalheFormatoContagem.zdr_CleanwayNotTotalA;
+                                            dataDetalheFormatoContagem.zdr_JalvedexNotTotalA = oneZdiaDetalheFormatoContagem.zdr_JalvedexNotTotalA;
 
                                             dataDetalheFormatoContagem.zdr_CashOutToBank = oneZdiaDetalheFormatoContagem.zdr_CashOutToBank;
 

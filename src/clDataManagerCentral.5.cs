@@ -1,4 +1,4 @@
-using _5NetUtil;
+using _taltaTiaUtil;
 using System;
 using System.Collections.Generic;
 using System.Data;

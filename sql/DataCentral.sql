@@ -581,7 +581,7 @@ CREATE TABLE dbo.Covers (
     [cvr_CreationDate] datetime NOT NULL,
     [cvr_Active] bit NOT NULL,
     [cvr_CustomerID] int NULL,
-    [cvr_TimeStamp] varbinary(8) NULL,
+    [cvr_TimeStamp] rowversion NULL,
     [cvr_Type] int NULL,
     CONSTRAINT [PK_Covers] PRIMARY KEY ([cvr_CoversID])
 )
@@ -782,7 +782,8 @@ GO
 CREATE TABLE dbo.FechamentoMes_ClienteNovos (
     [fcn_DataBase] datetime NOT NULL,
     [fcn_CodigoLoja] int NOT NULL,
-    [fcn_QuantidadeClientesNovos] int NULL
+    [fcn_QuantidadeClientesNovos] int NULL,
+    CONSTRAINT [PK_FechamentoMes_ClienteNovos] PRIMARY KEY ([fcn_CodigoLoja], [fcn_DataBase])
 )
 GO
 
@@ -802,7 +803,8 @@ CREATE TABLE dbo.FechamentoMes_Delivery (
     [fcd_QuantidadeProdutos] int NULL,
     [fcd_ValorProdutos] money NULL,
     [fcd_DescontoProdutos] money NULL,
-    [fcd_DescontoEntrega] money NULL
+    [fcd_DescontoEntrega] money NULL,
+    CONSTRAINT [PK_FechamentoMes_Delivery] PRIMARY KEY ([fcd_CodigoLoja], [fcd_Ano], [fcd_Mes], [fcd_Tipo])
 )
 GO
 
@@ -816,7 +818,8 @@ CREATE TABLE dbo.FechamentoMes_DescontoEntrega (
     [fce_ValorDescontoEntrega] money NULL,
     [fce_CodigoTabelaPrecoKilo] int NULL,
     [fce_CodigoTabelaPrecoCesto] int NULL,
-    [fce_CodigoTabelaPrecoKit] int NULL
+    [fce_CodigoTabelaPrecoKit] int NULL,
+    CONSTRAINT [PK_FechamentoMes_DescontoEntrega] PRIMARY KEY ([fce_CodigoLoja], [fce_Ano], [fce_Mes], [fce_TipoTicket])
 )
 GO
 
@@ -829,7 +832,8 @@ CREATE TABLE dbo.FechamentoMes_EntregaDias (
     [fce_Valor] money NULL,
     [fce_QuantidadeProdutos] int NULL,
     [fce_QuantidadeServicos] int NULL,
-    [fce_QuantidadePecas] int NULL
+    [fce_QuantidadePecas] int NULL,
+    CONSTRAINT [UQ_FechamentoMes_EntregaDias] UNIQUE ([fce_CodigoLoja], [fce_DataBase], [fce_Tipo])
 )
 GO
 
@@ -854,7 +858,8 @@ CREATE TABLE dbo.FechamentoMes_PromocaoPeixeUrbano (
     [fct_QuantidadeProdutos] int NULL,
     [fct_ValorProdutos] money NULL,
     [fct_DescontoProdutos] money NULL,
-    [fct_ValorDescontoEntrega] money NULL
+    [fct_ValorDescontoEntrega] money NULL,
+    CONSTRAINT [UQ_FechamentoMes_PromocaoPeixeUrbano] UNIQUE ([fct_CodigoLoja], [fct_Ano], [fct_Mes], [fct_TipoTicket], [fct_CodigoPromocao])
 )
 GO
 
@@ -867,7 +872,8 @@ CREATE TABLE dbo.FechamentoMes_RecepcaoPorDiaSemana (
     [fcs_QuantidadeProdutos] int NULL,
     [fcs_QuantidadeServicos] int NULL,
     [fcs_QuantidadePecas] int NULL,
-    [fcs_QuantidadeTicket] int NULL
+    [fcs_QuantidadeTicket] int NULL,
+    CONSTRAINT [UQ_FechamentoMes_RecepcaoPorDiaSemana] UNIQUE ([fcs_CodigoLoja], [fcs_DataBase], [fcs_DiaSemana])
 )
 GO
 
@@ -880,7 +886,8 @@ CREATE TABLE dbo.FechamentoMes_RecepcaoPorHora (
     [fch_QuantidadeProdutos] int NULL,
     [fch_QuantidadeServicos] int NULL,
     [fch_QuantidadePecas] int NULL,
-    [fch_QuantidadeTickets] int NULL
+    [fch_QuantidadeTickets] int NULL,
+    CONSTRAINT [UQ_FechamentoMes_RecepcaoPorHora] UNIQUE ([fch_CodigoLoja], [fch_DataBase], [fch_Hora])
 )
 GO
 
@@ -894,7 +901,8 @@ CREATE TABLE dbo.FechamentoMes_RecepcaoTipoPagamento (
     [fcp_QuantidadeProdutos] int NULL,
     [fcp_QuantidadeServicos] int NULL,
     [fcp_QuantidadePecas] int NULL,
-    [fcp_QuantidadeTicket] int NULL
+    [fcp_QuantidadeTicket] int NULL,
+    CONSTRAINT [PK_FechamentoMes_RecepcaoTipoPagamento] PRIMARY KEY ([fcp_CodigoLoja], [fcp_DataBase], [fcp_Tipo])
 )
 GO
 
@@ -908,7 +916,8 @@ CREATE TABLE dbo.FechamentoMes_Servico (
     [fcs_ValorServicos] money NULL,
     [fcs_DescontoServicos] money NULL,
     [fcs_TipoServico] char(1) NOT NULL,
-    [fcs_CodigoServico] int NULL
+    [fcs_CodigoServico] int NULL,
+    CONSTRAINT [UQ_FechamentoMes_Servico] UNIQUE ([fcs_CodigoLoja], [fcs_Ano], [fcs_Mes], [fcs_TipoServico], [fcs_CodigoServico])
 )
 GO
 
@@ -921,7 +930,8 @@ CREATE TABLE dbo.FechamentoMes_TipoPeca (
     [fcp_QuantidadePecas] int NULL,
     [fcp_ValorServicos] money NULL,
     [fcp_QtdServicos] int NULL,
-    [fcp_TipoMedida] varchar(20) NOT NULL
+    [fcp_TipoMedida] varchar(20) NOT NULL,
+    CONSTRAINT [PK_FechamentoMes_TipoPeca] PRIMARY KEY ([fcp_CodigoLoja], [fcp_Ano], [fcp_Mes], [fcp_TipoMedida])
 )
 GO
 
@@ -946,7 +956,8 @@ CREATE TABLE dbo.FechamentoMes_TipoTicket (
     [fct_QuantidadeProdutos] int NULL,
     [fct_ValorProdutos] money NULL,
     [fct_DescontoProdutos] money NULL,
-    [fct_ValorDescontoEntrega] money NULL
+    [fct_ValorDescontoEntrega] money NULL,
+    CONSTRAINT [PK_FechamentoMes_TipoTicket] PRIMARY KEY ([fct_CodigoLoja], [fct_Ano], [fct_Mes], [fct_TipoTicket])
 )
 GO
 
@@ -1577,7 +1588,8 @@ CREATE TABLE dbo.Mensagem (
     [msg_NumeroTicket] int NULL,
     [msg_NumeroItem] int NULL,
     [msg_DataCaptura] datetime NULL,
-    [msg_Codigo] int NOT NULL IDENTITY(1,1)
+    [msg_Codigo] int NOT NULL IDENTITY(1,1),
+    CONSTRAINT [PK_Mensagem] PRIMARY KEY ([msg_Codigo])
 )
 GO
 
@@ -1943,7 +1955,8 @@ CREATE TABLE dbo.OrcamentoObservacao (
     [oob_Data] datetime NULL,
     [oob_CodigoOperador] int NULL,
     [oob_ImprimirTicket] char(1) NULL,
-    [tko_PerguntaGerais] char(1) NULL
+    [tko_PerguntaGerais] char(1) NULL,
+    CONSTRAINT [PK_OrcamentoObservacao] PRIMARY KEY ([oob_CodigoLoja], [oob_CodigoOrcamento])
 )
 GO
 
@@ -1976,7 +1989,8 @@ CREATE TABLE dbo.OrcamentoPecaAdicional (
     [opa_CodigoLoja] int NOT NULL,
     [opa_CodigoOrcamento] int NOT NULL,
     [opa_NumeroItem] smallint NOT NULL,
-    [opa_CodigoPecaAdicional] int NOT NULL
+    [opa_CodigoPecaAdicional] int NOT NULL,
+    CONSTRAINT [PK_OrcamentoPecaAdicional] PRIMARY KEY ([opa_CodigoLoja], [opa_CodigoOrcamento], [opa_NumeroItem], [opa_CodigoPecaAdicional])
 )
 GO
 
@@ -3213,6 +3227,7 @@ CREATE TABLE dbo.FechamentoMes_ClienteAtivos (
     [fca_QuantidadeProdutos] int NULL,
     [fca_QuantidadeServicos] int NULL,
     [fca_QuantidadePecas] int NULL,
-    [fca_QuantidadeTicket] int NULL
+    [fca_QuantidadeTicket] int NULL,
+    CONSTRAINT [PK_FechamentoMes_ClienteAtivos] PRIMARY KEY ([fca_CodigoLoja], [fca_DataBase])
 )
 GO

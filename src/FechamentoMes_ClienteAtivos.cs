@@ -45,7 +45,7 @@ namespace _elmeTix {
         public FechamentoMes_ClienteAtivos() {
         }
         
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage=@"_fca_DataBase", DbType=@"DateTime NOT NULL")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage=@"_fca_DataBase", DbType=@"DateTime NOT NULL", IsPrimaryKey=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute(Order=1)]
         public System.DateTime fca_DataBase {
             get {
@@ -60,7 +60,7 @@ namespace _elmeTix {
             }
         }
         
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage=@"_fca_CodigoLoja", DbType=@"Int NOT NULL")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage=@"_fca_CodigoLoja", DbType=@"Int NOT NULL", IsPrimaryKey=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute(Order=2)]
         public int fca_CodigoLoja {
             get {

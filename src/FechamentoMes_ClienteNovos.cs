@@ -39,7 +39,7 @@ namespace _elmeTix
 		/// DataMember Order fixes the serialized member order, so keep it in step with the
 		/// receiving side.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fcn_DataBase", DbType="DateTime NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fcn_DataBase", DbType="DateTime NOT NULL", IsPrimaryKey=true)]
 		[DataMemberAttribute(Order = 1)]
 		public System.DateTime fcn_DataBase
 		{
@@ -56,7 +56,7 @@ namespace _elmeTix
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fcn_CodigoLoja", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fcn_CodigoLoja", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		[DataMemberAttribute(Order = 2)]
 		public int fcn_CodigoLoja
 		{

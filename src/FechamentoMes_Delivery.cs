@@ -87,7 +87,7 @@ namespace _elmeTix
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fcd_CodigoLoja", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fcd_CodigoLoja", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		[DataMemberAttribute(Order = 2)]
 		public int fcd_CodigoLoja
 		{
@@ -104,7 +104,7 @@ namespace _elmeTix
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fcd_Mes", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fcd_Mes", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		[DataMemberAttribute(Order = 3)]
 		public int fcd_Mes
 		{
@@ -121,7 +121,7 @@ namespace _elmeTix
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fcd_Ano", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fcd_Ano", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		[DataMemberAttribute(Order = 4)]
 		public int fcd_Ano
 		{
@@ -138,7 +138,7 @@ namespace _elmeTix
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fcd_Tipo", DbType="VarChar(50) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fcd_Tipo", DbType="VarChar(50) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
 		[DataMemberAttribute(Order = 5)]
 		public string fcd_Tipo
 		{

@@ -74,7 +74,7 @@ namespace _elmeTix
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fce_CodigoLoja", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fce_CodigoLoja", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		[DataMemberAttribute(Order = 2)]
 		public int fce_CodigoLoja
 		{
@@ -91,7 +91,7 @@ namespace _elmeTix
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fce_Mes", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fce_Mes", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		[DataMemberAttribute(Order = 3)]
 		public int fce_Mes
 		{
@@ -108,7 +108,7 @@ namespace _elmeTix
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fce_Ano", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fce_Ano", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		[DataMemberAttribute(Order = 4)]
 		public int fce_Ano
 		{
@@ -125,7 +125,7 @@ namespace _elmeTix
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fce_TipoTicket", DbType="Char(1) NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fce_TipoTicket", DbType="Char(1) NOT NULL", IsPrimaryKey=true)]
 		[DataMemberAttribute(Order = 5)]
 		public char fce_TipoTicket
 		{

@@ -36,7 +36,7 @@ namespace _elmeTix
 		/// DateTime NOT NULL: an unset value is DateTime.MinValue (year 1), which is below the SQL
 		/// datetime lower bound of 1753-01-01, so a write with an unset date fails at the server.
 		/// </summary>
-		[Column(Storage="_fce_DataBase", DbType="DateTime NOT NULL")]
+		[Column(Storage="_fce_DataBase", DbType="DateTime NOT NULL", IsPrimaryKey=true)]
         [DataMember(Order = 1)]
 		public System.DateTime fce_DataBase
 		{
@@ -55,7 +55,7 @@ namespace _elmeTix
 			}
 		}
 		
-		[Column(Storage="_fce_CodigoLoja", DbType="Int NOT NULL")]
+		[Column(Storage="_fce_CodigoLoja", DbType="Int NOT NULL", IsPrimaryKey=true)]
         [DataMember(Order = 2)]
 		public int fce_CodigoLoja
 		{
@@ -76,7 +76,7 @@ namespace _elmeTix
         /// VarChar(15) caps the text at 15 characters on the server. This property does not check
         /// the length, and null is allowed.
         /// </summary>
-        [Column(Storage = "_fce_Tipo", DbType = "VarChar(15)")]
+        [Column(Storage = "_fce_Tipo", DbType = "VarChar(15)", IsPrimaryKey = true)]
         [DataMember(Order = 3)]
         public string fce_Tipo
         {

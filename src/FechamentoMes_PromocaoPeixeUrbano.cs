@@ -78,7 +78,7 @@ namespace _elmeTix
 			}
 		}
 		
-		[Column(Storage="_fct_CodigoLoja", DbType="Int NOT NULL")]
+		[Column(Storage="_fct_CodigoLoja", DbType="Int NOT NULL", IsPrimaryKey=true)]
         [DataMember(Order = 2)]
 		public int fct_CodigoLoja
 		{
@@ -98,7 +98,7 @@ namespace _elmeTix
 		/// <summary>
 		/// Int NOT NULL with no range check. A month of 0, such as an unset field, is stored as is.
 		/// </summary>
-		[Column(Storage="_fct_Mes", DbType="Int NOT NULL")]
+		[Column(Storage="_fct_Mes", DbType="Int NOT NULL", IsPrimaryKey=true)]
         [DataMember(Order = 3)]
 		public int fct_Mes
 		{
@@ -115,7 +115,7 @@ namespace _elmeTix
 			}
 		}
 		
-		[Column(Storage="_fct_Ano", DbType="Int NOT NULL")]
+		[Column(Storage="_fct_Ano", DbType="Int NOT NULL", IsPrimaryKey=true)]
         [DataMember(Order = 4)]
 		public int fct_Ano
 		{
@@ -136,7 +136,7 @@ namespace _elmeTix
 		/// Char(1) NOT NULL maps to a single char. An unset field holds '\0', which is still
 		/// written as a character rather than as NULL.
 		/// </summary>
-		[Column(Storage="_fct_TipoTicket", DbType="Char(1) NOT NULL")]
+		[Column(Storage="_fct_TipoTicket", DbType="Char(1) NOT NULL", IsPrimaryKey=true)]
         [DataMember(Order = 5)]
 		public char fct_TipoTicket
 		{
@@ -207,7 +207,7 @@ namespace _elmeTix
 			}
 		}
 		
-		[Column(Storage="_fct_CodigoPromocao", DbType="Int")]
+		[Column(Storage="_fct_CodigoPromocao", DbType="Int", IsPrimaryKey=true)]
         [DataMember(Order = 9)]
 		public System.Nullable<int> fct_CodigoPromocao
 		{

@@ -36,7 +36,7 @@ namespace _elmeTix
 		/// NOT NULL DateTime: the default DateTime.MinValue is earlier than the SQL datetime
 		/// minimum of 1753-01-01, so a write with an unset date fails.
 		/// </summary>
-		[Column(Storage="_fcs_DataBase", DbType="DateTime NOT NULL")]
+		[Column(Storage="_fcs_DataBase", DbType="DateTime NOT NULL", IsPrimaryKey=true)]
         [DataMember(Order = 1)]
 		public System.DateTime fcs_DataBase
 		{
@@ -53,7 +53,7 @@ namespace _elmeTix
 			}
 		}
 		
-		[Column(Storage="_fcs_CodigoLoja", DbType="Int NOT NULL")]
+		[Column(Storage="_fcs_CodigoLoja", DbType="Int NOT NULL", IsPrimaryKey=true)]
         [DataMember(Order = 2)]
 		public int fcs_CodigoLoja
 		{
@@ -74,7 +74,7 @@ namespace _elmeTix
 		/// Nullable and unchecked, so any int or null is stored. The numbering of weekdays is not
 		/// enforced here.
 		/// </summary>
-		[Column(Storage="_fcs_DiaSemana", DbType="Int")]
+		[Column(Storage="_fcs_DiaSemana", DbType="Int", IsPrimaryKey=true)]
         [DataMember(Order = 3)]
 		public System.Nullable<int> fcs_DiaSemana
 		{

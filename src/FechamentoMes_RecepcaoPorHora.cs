@@ -36,7 +36,7 @@ namespace _elmeTix
 		/// DateTime NOT NULL: an unset field is DateTime.MinValue, which lies outside the SQL
 		/// datetime range that starts in 1753, so a write with it fails.
 		/// </summary>
-		[Column(Storage="_fch_DataBase", DbType="DateTime NOT NULL")]
+		[Column(Storage="_fch_DataBase", DbType="DateTime NOT NULL", IsPrimaryKey=true)]
         [DataMember(Order = 1)]
 		public System.DateTime fch_DataBase
 		{
@@ -53,7 +53,7 @@ namespace _elmeTix
 			}
 		}
 		
-		[Column(Storage="_fch_CodigoLoja", DbType="Int NOT NULL")]
+		[Column(Storage="_fch_CodigoLoja", DbType="Int NOT NULL", IsPrimaryKey=true)]
         [DataMember(Order = 2)]
 		public int fch_CodigoLoja
 		{
@@ -73,7 +73,7 @@ namespace _elmeTix
 		/// <summary>
 		/// Nullable and not range checked: any int, or null, is accepted and stored.
 		/// </summary>
-		[Column(Storage="_fch_Hora", DbType="Int")]
+		[Column(Storage="_fch_Hora", DbType="Int", IsPrimaryKey=true)]
         [DataMember(Order = 3)]
 		public System.Nullable<int> fch_Hora
 		{

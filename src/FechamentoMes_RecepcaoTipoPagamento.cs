@@ -45,7 +45,7 @@ namespace _elmeTix
         /// DataMember Order fixes the serialized field sequence; renumbering or inserting a member
         /// changes the contract that both ends of the sync must agree on.
         /// </summary>
-        [Column(Storage="_fcp_DataBase", DbType="DateTime NOT NULL")]
+        [Column(Storage="_fcp_DataBase", DbType="DateTime NOT NULL", IsPrimaryKey=true)]
         [DataMember(Order=1)]
         public DateTime fcp_DataBase
         {
@@ -66,7 +66,7 @@ namespace _elmeTix
             }
         }
 
-        [Column(Storage="_fcp_CodigoLoja", DbType="Int NOT NULL")]
+        [Column(Storage="_fcp_CodigoLoja", DbType="Int NOT NULL", IsPrimaryKey=true)]
         [DataMember(Order=2)]
         public int fcp_CodigoLoja
         {
@@ -108,7 +108,7 @@ namespace _elmeTix
         /// CanBeNull=false with VarChar(11) means a null or a string longer than 11 characters is
         /// rejected by the database on submit, not by this setter.
         /// </summary>
-        [Column(Storage="_fcp_Tipo", DbType="VarChar(11) NOT NULL", CanBeNull=false)]
+        [Column(Storage="_fcp_Tipo", DbType="VarChar(11) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
         [DataMember(Order=4)]
         public string fcp_Tipo
         {

@@ -76,7 +76,7 @@ namespace _elmeTix
             }
         }
 
-        [Column(Storage="_fcs_CodigoLoja", DbType="Int NOT NULL")]
+        [Column(Storage="_fcs_CodigoLoja", DbType="Int NOT NULL", IsPrimaryKey=true)]
         [DataMember(Order=2)]
         public int fcs_CodigoLoja
         {
@@ -95,7 +95,7 @@ namespace _elmeTix
             }
         }
 
-        [Column(Storage="_fcs_Mes", DbType="Int NOT NULL")]
+        [Column(Storage="_fcs_Mes", DbType="Int NOT NULL", IsPrimaryKey=true)]
         [DataMember(Order=3)]
         public int fcs_Mes
         {
@@ -114,7 +114,7 @@ namespace _elmeTix
             }
         }
 
-        [Column(Storage="_fcs_Ano", DbType="Int NOT NULL")]
+        [Column(Storage="_fcs_Ano", DbType="Int NOT NULL", IsPrimaryKey=true)]
         [DataMember(Order=4)]
         public int fcs_Ano
         {
@@ -197,7 +197,7 @@ namespace _elmeTix
         /// <summary>
         /// Char(1) holds exactly one character, which matches the single char kept in the field.
         /// </summary>
-        [Column(Storage="_fcs_TipoServico", DbType="Char(1) NOT NULL")]
+        [Column(Storage="_fcs_TipoServico", DbType="Char(1) NOT NULL", IsPrimaryKey=true)]
         [DataMember(Order=8)]
         public char fcs_TipoServico
         {
@@ -218,7 +218,7 @@ namespace _elmeTix
             }
         }
 
-        [Column(Storage="_fcs_CodigoServico", DbType="Int")]
+        [Column(Storage="_fcs_CodigoServico", DbType="Int", IsPrimaryKey=true)]
         [DataMember(Order=9)]
         public System.Nullable<int> fcs_CodigoServico
         {

@@ -69,7 +69,7 @@ namespace _elmeTix
             }
         }
 
-        [Column(Storage="_fcp_CodigoLoja", DbType="Int NOT NULL")]
+        [Column(Storage="_fcp_CodigoLoja", DbType="Int NOT NULL", IsPrimaryKey=true)]
         [DataMember(Order=2)]
         public int fcp_CodigoLoja
         {
@@ -88,7 +88,7 @@ namespace _elmeTix
             }
         }
 
-        [Column(Storage="_fcp_Mes", DbType="Int NOT NULL")]
+        [Column(Storage="_fcp_Mes", DbType="Int NOT NULL", IsPrimaryKey=true)]
         [DataMember(Order=3)]
         public int fcp_Mes
         {
@@ -107,7 +107,7 @@ namespace _elmeTix
             }
         }
 
-        [Column(Storage="_fcp_Ano", DbType="Int NOT NULL")]
+        [Column(Storage="_fcp_Ano", DbType="Int NOT NULL", IsPrimaryKey=true)]
         [DataMember(Order=4)]
         public int fcp_Ano
         {
@@ -190,7 +190,7 @@ namespace _elmeTix
         /// CanBeNull=false with VarChar(20) means a null or a string over 20 characters is refused
         /// by the database on submit; the setter itself accepts both.
         /// </summary>
-        [Column(Storage="_fcp_TipoMedida", DbType="VarChar(20) NOT NULL", CanBeNull=false)]
+        [Column(Storage="_fcp_TipoMedida", DbType="VarChar(20) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
         [DataMember(Order=8)]
         public string fcp_TipoMedida
         {

@@ -115,7 +115,7 @@ namespace _elmeTix
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fct_CodigoLoja", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fct_CodigoLoja", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		[DataMemberAttribute(Order = 2)]
 		public int fct_CodigoLoja
 		{
@@ -132,7 +132,7 @@ namespace _elmeTix
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fct_Mes", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fct_Mes", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		[DataMemberAttribute(Order = 3)]
 		public int fct_Mes
 		{
@@ -149,7 +149,7 @@ namespace _elmeTix
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fct_Ano", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fct_Ano", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		[DataMemberAttribute(Order = 4)]
 		public int fct_Ano
 		{
@@ -170,7 +170,7 @@ namespace _elmeTix
 		/// Because the CLR type is char, a database value longer than one character cannot be read
 		/// into this property.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fct_TipoTicket", DbType="Char(1) NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fct_TipoTicket", DbType="Char(1) NOT NULL", IsPrimaryKey=true)]
 		[DataMemberAttribute(Order = 5)]
 		public char fct_TipoTicket
 		{

@@ -64,7 +64,7 @@ namespace _elmeTix {
 		/// DataMember Order fixes the position of each member on the wire. Store and central
 		/// database must use the same numbering, or members are misread or dropped.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_oob_CodigoLoja", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_oob_CodigoLoja", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		[DataMember(Order = 1)]
 		public int oob_CodigoLoja
 		{
@@ -84,7 +84,7 @@ namespace _elmeTix {
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_oob_CodigoOrcamento", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_oob_CodigoOrcamento", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		[DataMember(Order = 2)]
 		public int oob_CodigoOrcamento
 		{
@@ -923,7 +923,7 @@ namespace _elmeTix {
 			OnCreated();
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_opa_CodigoLoja", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_opa_CodigoLoja", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		[DataMember(Order = 1)]
 		public int opa_CodigoLoja
 		{
@@ -942,7 +942,7 @@ namespace _elmeTix {
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_opa_CodigoOrcamento", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_opa_CodigoOrcamento", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		[DataMember(Order = 2)]
 		public int opa_CodigoOrcamento
 		{
@@ -961,7 +961,7 @@ namespace _elmeTix {
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_opa_NumeroItem", DbType="SmallInt NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_opa_NumeroItem", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
 		[DataMember(Order = 3)]
 		public short opa_NumeroItem
 		{
@@ -980,7 +980,7 @@ namespace _elmeTix {
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_opa_CodigoPecaAdicional", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_opa_CodigoPecaAdicional", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		[DataMember(Order = 4)]
 		public int opa_CodigoPecaAdicional
 		{

@@ -370,12 +370,15 @@ namespace _elmeTix
                                 FluxoCaixa dbRow = null;
                                 log.Info("PROCESSING ID FluxoCaica: '" + oneRow.fcx_Codigo + "' N° shop '" +
                                          oneRow.fcx_CodigoLoja + "' while trying to insert");
-                                // A movement tied to a ticket is located through the generic
-                                // helper. One without a ticket is matched on shop and code alone,
-                                // and SingleOrDefault throws if central holds more than one such
-                                // row.
+                                // A movement tied to a ticket is matched on ticket, series, shop
+                                // and code, as the generic helper does, but in this context so the
+                                // copy below is tracked. One without a ticket is matched on shop
+                                // and code alone, and SingleOrDefault throws if central holds more
+                                // than one such row.
                                 if (oneRow.fcx_NumeroTicket.HasValue)
-                                    dbRow = this.up_GenericUpdateAttach<FluxoCaixa>(oneRow);
+                                    dbRow = dbContext.FluxoCaixa.FirstOrDefault(
+                                            a => a.fcx_NumeroTicket == oneRow.fcx_NumeroTicket && a.fcx_NumeroSerieTicket == oneRow.fcx_NumeroSerieTicket &&
+                                                 a.fcx_CodigoLoja == oneRow.fcx_CodigoLoja && a.fcx_Codigo == oneRow.fcx_Codigo);
                                 else
                                 {
                                     dbRow =

@@ -201,7 +201,7 @@ namespace _elmeTix
 
 					if (wExistsInBd != null)
 					{
-						clMapper.MapProperties(oneRow, wExistsInBd, "", "", "", "", log);
+						clMapper.MapProperties(oneRow, wExistsInBd, "Cliente", "", "", "", log);
 
 						try
 						{
@@ -298,7 +298,7 @@ namespace _elmeTix
                         try
                         {
                             wCommand.ExecuteNonQuery();
-							log.Info("Last synchro date updated to: " + wDtx.TB_CentralShop.Where(a => a.loj_Codigo == p_CodeShop).FirstOrDefault().loj_DataUltimaAtualizacao.Value.ToString("yyyy-MM-dd HH:mm:ss")); 
+							log.Info("Last synchro date updated to: " + wDtx.TB_CentralShop.Where(a => a.loj_Codigo == p_CodeShop).FirstOrDefault().loj_DataUltimaRemessa.Value.ToString("yyyy-MM-dd HH:mm:ss")); 
 							// The connection is closed here because this path returns straight
 							// away.
 							if (wDtx.Connection.State != ConnectionState.Closed)

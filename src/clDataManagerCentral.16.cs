@@ -1869,6 +1869,8 @@ namespace _elmeTix
                                             // Despite its name, this holds the central expiry
                                             // date, read before the mapper overwrites it.
                                             DateTime DateVenLocal = foundRowCard.ccl_DataVencimento;
+                                            // The central cancellation date, read before the mapper overwrites it.
+                                            DateTime? DateCancelCentral = foundRowCard.ccl_DataCancelamento;
 
                                             //on mapp la ligne de la base local à la base Central
                                             clMapper.MapProperties(oneRow, foundRowCard, "", "", "", "", log);
@@ -1887,7 +1889,7 @@ namespace _elmeTix
                                                 // a till sending no cancellation date. The row is
                                                 // skipped without submit, and it stays out of the
                                                 // result.
-                                                if (foundRowCard.ccl_DataCancelamento != null && oneRow.ccl_DataCancelamento == null)
+                                                if (DateCancelCentral != null && oneRow.ccl_DataCancelamento == null)
                                                 {
                                                     // The mapped values stay tracked in the context
                                                     // without being submitted here. A later

@@ -4,6 +4,10 @@ using System.Data.Linq.Mapping;
 using System.Linq;
 using _taltaTiaUtil;
 using SqlServerStandIn;
+using Xunit;
+
+// clDataManagerCentral keeps its logger in a static field, so tests that read the log run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace _elmeTix.Tests
 {

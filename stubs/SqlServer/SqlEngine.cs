@@ -191,7 +191,7 @@ namespace SqlServerStandIn
             "CONSTRAINT", "NOT", "NULL", "PRIMARY", "UNIQUE", "IDENTITY", "CHECK", "REFERENCES", "COLLATE", "FOREIGN",
             "ROWGUIDCOL", "DEFAULT", "SPARSE", "CLUSTERED", "NONCLUSTERED", "ASC", "DESC" };
 
-        sealed class ColumnDef { public string Name, Type, Default; public bool NotNull, Identity, Pk, Unique; public long Seed = 1, Incr = 1; }
+        sealed class ColumnDef { public string Name, Type, Default; public bool NotNull, Identity, Pk, Unique, Version; public long Seed = 1, Incr = 1; }
 
         ColumnDef ParseColumn(List<Tok> t, int s, int e, string source)
         {
@@ -209,7 +209,7 @@ namespace SqlServerStandIn
             }
             c.Type = type.ToString();
             if (c.Type == "integer") c.Type = "int";
-            if (c.Type == "timestamp" || c.Type == "rowversion") c.Type = "varbinary(8)";
+            if (c.Type == "timestamp" || c.Type == "rowversion") { c.Type = "varbinary(8)"; c.Version = true; }
             if (c.Type == "sysname") c.Type = "nvarchar(128)";
             while (i < e)
             {
@@ -314,6 +314,11 @@ namespace SqlServerStandIn
                     "UPDATE [" + name + "] SET [" + ident.Name + "] = (SELECT ifnull(max([" + ident.Name + "]), " + (ident.Seed - ident.Incr) + ") + " + ident.Incr +
                     " FROM [" + name + "]) WHERE rowid = NEW.rowid; END");
             }
+            // a rowversion column gets a new value on each insert and update, as SQL Server gives it
+            foreach (var v in cols.Where(c => c.Version))
+                foreach (var when in new[] { "INSERT", "UPDATE" })
+                    Db.Execute("CREATE " + tmp + "TRIGGER [__rv" + when[0] + "_" + name + "] AFTER " + when + " ON [" + name + "] FOR EACH ROW BEGIN " +
+                        "UPDATE [" + name + "] SET [" + v.Name + "] = randomblob(8) WHERE rowid = NEW.rowid; END");
             CreateDateTriggers(name, cols.Where(c => SqlTypes.IsDate(c.Type)).Select(c => Tuple.Create(c.Name, c.Type)).ToList(), tmp);
         }
 

@@ -86,6 +86,7 @@ namespace SqlServerStandIn
         }
 
         static byte[] Utf8(string s) { return System.Text.Encoding.UTF8.GetBytes(s + "\0"); }
+        static string Utf8String(IntPtr p, int n) { var b = new byte[n]; Marshal.Copy(p, b, 0, n); return System.Text.Encoding.UTF8.GetString(b); }
 
         public void Dispose() { if (db != IntPtr.Zero) { sqlite3_close_v2(db); db = IntPtr.Zero; } }
 
@@ -200,10 +201,11 @@ namespace SqlServerStandIn
 
         public void RegisterCollation(string name, Comparison<string> cmp)
         {
+            // Registered for UTF-8, the database's encoding, so that it replaces SQLite's built-in NOCASE.
             CollationCallback cb = (arg, n1, p1, n2, p2) =>
-                cmp(Marshal.PtrToStringUni(p1, n1 / 2), Marshal.PtrToStringUni(p2, n2 / 2));
+                cmp(Utf8String(p1, n1), Utf8String(p2, n2));
             keepAlive.Add(cb);
-            int rc = sqlite3_create_collation_v2(db, Utf8(name), UTF16, IntPtr.Zero, cb, IntPtr.Zero);
+            int rc = sqlite3_create_collation_v2(db, Utf8(name), UTF8, IntPtr.Zero, cb, IntPtr.Zero);
             if (rc != 0) throw Error(rc);
         }
     }

@@ -282,6 +282,7 @@ namespace SqlServerStandIn
         static string Quote(Tok x)
         {
             if (x == null) return "";
+            if (x.T.Contains("]")) return "\"" + x.T.Replace("\"", "\"\"") + "\"";   // SQLite's [..] cannot hold a ]
             if (x.K == TK.QIdent || x.T.StartsWith("#")) return "[" + x.T + "]";
             return x.T;
         }

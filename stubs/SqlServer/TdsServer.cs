@@ -120,6 +120,9 @@ namespace SqlServerStandIn
             {
                 if (!ReadExact(header, 8)) return null;
                 if (first) { type = header[0]; status = header[1]; }
+                // A client that gives up a message half sent follows it with an attention: the
+                // partial message is dropped and the attention answered.
+                else if (header[0] == 6) { type = 6; status = header[1]; return new byte[0]; }
                 int len = (header[2] << 8) | header[3];
                 var body = new byte[len - 8];
                 if (!ReadExact(body, body.Length)) return null;

@@ -44,13 +44,13 @@ CREATE TABLE dbo.ClienteShortUrl (
 )
 GO
 
--- dbo.INI (entity INI, plus the shop code the procedure receives): a shop's equipment settings,
--- written by pWS_Synchro_Insert_INI.
+-- dbo.INI (entity INI): a shop's equipment settings, written by pWS_Synchro_Insert_INI.
 CREATE TABLE dbo.INI (
     [ini_CodigoLoja] int NOT NULL,
     [ini_Computador] nvarchar(50) NOT NULL,
     [ini_Campo] varchar(100) NOT NULL,
     [ini_Conteudo] varchar(100) NULL,
+    [ini_DescriptionEN] varchar(100) NULL,
     CONSTRAINT [PK_INI] PRIMARY KEY ([ini_CodigoLoja], [ini_Computador], [ini_Campo])
 )
 GO

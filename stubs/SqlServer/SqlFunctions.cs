@@ -2,6 +2,7 @@
 // T-SQL built-in functions, LIKE and the case-insensitive collation, registered on the SQLite connection,
 // and the conversions between .NET values, SQLite values and T-SQL types.
 using System;
+using System.Data.SqlTypes;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -18,8 +19,9 @@ namespace SqlServerStandIn
         public static void Register(SqliteDb db)
         {
             db.RegisterCollation("NOCASE", CompareCI);
-            db.RegisterFunction("tsql_getdate", 0, a => DateTime.Now.ToString(DateFormat, Inv));
-            db.RegisterFunction("tsql_getutcdate", 0, a => DateTime.UtcNow.ToString(DateFormat, Inv));
+            // datetime keeps steps of 1/300 s, so a value read back compares equal to the one stored.
+            db.RegisterFunction("tsql_getdate", 0, a => new SqlDateTime(DateTime.Now).Value.ToString(DateFormat, Inv));
+            db.RegisterFunction("tsql_getutcdate", 0, a => new SqlDateTime(DateTime.UtcNow).Value.ToString(DateFormat, Inv));
             db.RegisterFunction("tsql_newid", 0, a => Guid.NewGuid().ToString());
             db.RegisterFunction("tsql_len", 1, a => a[0] == null ? null : (object)(long)Str(a[0]).TrimEnd(' ').Length);
             db.RegisterFunction("tsql_datalength", 1, a => a[0] == null ? null : a[0] is byte[] ? (long)((byte[])a[0]).Length : a[0] is string ? (long)((string)a[0]).Length * 2 : (object)8L);

@@ -9,19 +9,10 @@ namespace _elmeTix.Tests
     /// <summary>Job 16: generic upload (Up_InsertUpdateGenericTable, every entity case) and Up_GetUltimateCode.</summary>
     public class GenericUploadTests
     {
-        /// <summary>A row as a till sends it: NOT NULL columns left unset get a plain value, as db.Insert does.</summary>
+        /// <summary>A row as a till sends it.</summary>
         static T Row<T>(T row) where T : class
         {
-            foreach (var property in typeof(T).GetProperties())
-            {
-                var column = (ColumnAttribute)Attribute.GetCustomAttribute(property, typeof(ColumnAttribute));
-                if (column == null || column.IsDbGenerated || column.DbType == null || column.DbType.IndexOf("NOT NULL", StringComparison.OrdinalIgnoreCase) < 0)
-                    continue;
-                Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
-                object current = property.GetValue(row);
-                if (current == null || (current is DateTime && (DateTime)current == DateTime.MinValue))
-                    property.SetValue(row, type == typeof(DateTime) ? DateTime.Today : type == typeof(string) ? "" : Activator.CreateInstance(type));
-            }
+            CentralDatabase.FillUnsetColumns(row);
             return row;
         }
 

@@ -1470,7 +1470,7 @@ CREATE TABLE dbo.Loja (
     [loj_TaxStandard] bit NULL,
     [loj_KeyTaxStandard] nvarchar(50) NULL,
     [loj_IsFactory] bit NULL,
-    [loj_ManageETicket] bit NULL,
+    [loj_ManageETicket] bit NOT NULL DEFAULT 0,
     [loj_ManageFinancialInventory] bit NOT NULL DEFAULT 0,
     [loj_EmailDeliveryConfirmation] nvarchar(1000) NULL,
     [loj_SpecificPrepayment] bit NOT NULL DEFAULT 0,
@@ -2296,7 +2296,7 @@ CREATE TABLE dbo.Produto (
     [pro_OrigemProduto] int NOT NULL,
     [pro_IsMobileCover] bit NULL,
     [pro_Mobile] bit NULL,
-    [pro_CoverTypeConveyor] int NULL,
+    [pro_CoverTypeConveyor] int NOT NULL DEFAULT 0,
     CONSTRAINT [PK_Produto] PRIMARY KEY ([pro_CodigoEmpresaLoja], [pro_Codigo])
 )
 GO
@@ -2614,7 +2614,7 @@ CREATE TABLE dbo.TabelaPrecoServicoPacote (
     [tpc_CodigoUniversalConsumo] varchar(20) NULL,
     [tpc_ObrigatorioConsumirPacoteUnicoTicket] char(1) NULL,
     [tpc_ImpressaoTicketDetalhaPrecoMedioPeca] char(1) NULL,
-    [tpc_Phenix] bit NULL,
+    [tpc_Phenix] bit NOT NULL DEFAULT 0,
     [tpc_ECommerce] bit NULL,
     CONSTRAINT [PK_TabelaPrecoServicoPacote] PRIMARY KEY ([tpc_CodigoEmpresaLoja], [tpc_Codigo])
 )
@@ -2641,7 +2641,7 @@ CREATE TABLE dbo.TabelaPrecoServicoPacoteItemCartao (
     [tci_QuantidadeMaximaPacote] int NULL,
     [tci_DataInclusaoCentral] datetime NULL,
     [tci_DataUltimaAlteracaoCentral] datetime NULL,
-    [tci_AutoRenew] bit NULL,
+    [tci_AutoRenew] bit NOT NULL DEFAULT 0,
     [tci_ApplicationDateChangeAPPB2C] datetime NULL,
     CONSTRAINT [PK_TabelaPrecoServicoPacoteItemCartao] PRIMARY KEY ([tci_CodigoEmpresaLoja], [tci_CodigoTabelaPrecoServicoPacote], [tci_ID_CodigoLojaPacoteOperacao], [tci_CodigoBarrasCartao], [tci_CodigoServico], [tci_CodigoPeca], [tci_ClienteID])
 )

@@ -339,21 +339,16 @@ namespace _elmeTix
                                             log.Debug("ValidationDownOK => " + ReqUpdate);
                                             //exécution de la requète
                                             command.CommandText = ReqUpdate;
-                                            // NewValue is read by a counter that moves only after
-                                            // a successful update, not by the position of item in
-                                            // OldValue. If an old code has no row, or its update
-                                            // throws, later old codes are paired with earlier new
-                                            // codes. NewValue must hold at least as many entries
-                                            // as there are updated rows, or the indexer throws,
-                                            // the outer catch turns it into false, and earlier
-                                            // updates stay applied.
+                                            // The shop sends both lists position by position, so
+                                            // the new code is read at item's position in OldValue.
+                                            // An old code with no new code at its position throws
+                                            // here, and only that row is left as it is.
                                             AddParameter(command, "@newOperador", NewValue[nb]);
                                             AddParameter(command, "@codigoLoja", p_CodeShop.ToString());
                                             AddParameter(command, "@oldOperador", item);
                                             AddParameter(command, "@codigoEmpresa", p_CodeCountry);
                                             command.ExecuteNonQuery();
 
-                                            nb++;
                                             log.Info("OperadorLoja_Local: update data from central Database OK");
                                         }
                                         catch (Exception exl)
@@ -364,7 +359,7 @@ namespace _elmeTix
                                             log.Error("Error OperadorLoja_Local : " + exl.Message);
                                         }
                                     }
-
+                                    nb++;
                                 }
                                 // The connection is closed only after the whole loop, so one
                                 // opened connection serves every update.

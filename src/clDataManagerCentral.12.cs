@@ -162,6 +162,9 @@ namespace _elmeTix
 					// si le ticket du local existe déjà en CENTRALE => UPDATE                    
                     using (DataCentralDataContext objDataContex = new DataCentralDataContext(s_ConnexionStringCentrale))
                     {
+                        // Only the lines the shop sent are handled: with deferred loading, a
+                        // collection it left empty would load the stored lines once attached.
+                        objDataContex.DeferredLoadingEnabled = false;
                         // The helper's result is passed as the original state, so LINQ to SQL
                         // compares it with the incoming ticket to build the UPDATE.
                         objDataContex.Ticket.Attach(p_ticket, this.up_GenericUpdateAttach<Ticket>(p_ticket));
@@ -175,10 +178,13 @@ namespace _elmeTix
                             {
                                 // Throughout this branch, a null result from the helper means the
                                 // row is not in central. Such a row is queued for insert;
-                                // otherwise it is left for the attached graph to update.
+                                // otherwise it is attached with its stored state as the original,
+                                // as the ticket is, so its changes are updated.
                                 FluxoCaixa dbMovement = this.up_GenericUpdateAttach<FluxoCaixa>(oneMovement);
                                 if (dbMovement == null)
                                     objDataContex.FluxoCaixa.InsertOnSubmit(oneMovement);
+                                else
+                                    objDataContex.FluxoCaixa.Attach(oneMovement, dbMovement);
                             }
                         }
 
@@ -195,6 +201,8 @@ namespace _elmeTix
                                     this.up_GenericUpdateAttach<FluxoCaixaAPagarEmissao>(oneEmission);
                                 if (dbEmission == null)
                                     objDataContex.FluxoCaixaAPagarEmissao.InsertOnSubmit(oneEmission);
+                                else
+                                    objDataContex.FluxoCaixaAPagarEmissao.Attach(oneEmission, dbEmission);
                             }
                         }
 
@@ -225,6 +233,8 @@ namespace _elmeTix
                                     newTicketObservation.tko_PerguntaGerais = oneTicketObservation.tko_PerguntaGerais;
                                     objDataContex.TicketObservacao.InsertOnSubmit(newTicketObservation);
                                 }
+                                else
+                                    objDataContex.TicketObservacao.Attach(oneTicketObservation, dbObs);
                             }
                         }
 
@@ -241,6 +251,8 @@ namespace _elmeTix
                                     this.up_GenericUpdateAttach<TicketProduto>(oneProduct);
                                 if (dbProductLine == null)
                                     objDataContex.TicketProduto.InsertOnSubmit(oneProduct);
+                                else
+                                    objDataContex.TicketProduto.Attach(oneProduct, dbProductLine);
                             }
                         }
 
@@ -256,6 +268,8 @@ namespace _elmeTix
                                 TicketPeca dbPecaLine = this.up_GenericUpdateAttach<TicketPeca>(onePeca);
                                 if (dbPecaLine == null)
                                     objDataContex.TicketPeca.InsertOnSubmit(onePeca);
+                                else
+                                    objDataContex.TicketPeca.Attach(onePeca, dbPecaLine);
 
                                 #region - TicketPecaAdditional
 
@@ -268,6 +282,8 @@ namespace _elmeTix
                                             this.up_GenericUpdateAttach<TicketPecaAdicional>(oneAdditional);
                                         if (dbAdditional == null)
                                             objDataContex.TicketPecaAdicional.InsertOnSubmit(oneAdditional);
+                                        else
+                                            objDataContex.TicketPecaAdicional.Attach(oneAdditional, dbAdditional);
                                     }
                                 }
 
@@ -319,6 +335,8 @@ namespace _elmeTix
                                                 oneTicketService);
                                         if (dbPecaServico == null)
                                             objDataContex.TicketPecaServico.InsertOnSubmit(oneTicketService);
+                                        else
+                                            objDataContex.TicketPecaServico.Attach(oneTicketService, dbPecaServico);
                                     }
                                 }
 
@@ -348,8 +366,8 @@ namespace _elmeTix
 
         /// <summary>
         /// Returns null for a null or empty list and for any error outside the per-row handling.
-        /// Otherwise it returns the rows counted as stored. All rows share one data context, so
-        /// each SubmitChanges also sends whatever is still pending in it.
+        /// Otherwise it returns the rows counted as stored. All rows share one data context; a
+        /// refused row is taken back out of it, so the next SubmitChanges doesn't send it again.
         /// </summary>
         public List<FluxoCaixa> up_ExecuteUpdateFluxoCaixa(List<FluxoCaixa> p_FluxoCaixaList)
         {
@@ -401,6 +419,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception exc)
                                     {
+                                        DiscardPendingChanges(dbContext);
                                         log.Error("UPDATE failed ID FluxoCaica: '" + oneRow.fcx_Codigo + "' N° shop '" +
                                                   oneRow.fcx_CodigoLoja + "' N°Ticket '" + oneRow.fcx_NumeroTicket + "' N°Serie '" +
                                                   oneRow.fcx_NumeroSerieTicket + "'.");
@@ -420,6 +439,7 @@ namespace _elmeTix
                                     }
                                     catch (SqlException sqlEx) when (sqlEx.Number == 2601 || sqlEx.Number == 2627)
                                     {
+                                        DiscardPendingChanges(dbContext);
                                         log.Error("INSERT failed : Sqlduplicate key detected for FluxoCaixa Number: '" +
                                                   oneRow.fcx_Codigo + "' N° shop '" + oneRow.fcx_CodigoLoja + "' N°Ticket '" +
                                                   oneRow.fcx_NumeroTicket + "' N°Serie '" + oneRow.fcx_NumeroSerieTicket + "'.");
@@ -427,6 +447,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception exc)
                                     {
+                                        DiscardPendingChanges(dbContext);
                                         // Any other insert failure only logs. The row is left out
                                         // of the returned list, so the caller can tell it was not
                                         // stored.

@@ -199,7 +199,7 @@ namespace _elmeTix
                     log.Info("Trying to insert: '" + p_PecaList.Count + "' converted TicketPeca in Central");
 
                     // One DataContext is shared by the whole batch. After a failed SubmitChanges,
-                    // the pending change stays tracked and can be submitted again with the next
+                    // the row is taken back out of it, so it isn't submitted again with the next
                     // row.
                     using (DataCentralDataContext db = new DataCentralDataContext(s_ConnexionStringCentrale))
                     {
@@ -298,6 +298,7 @@ namespace _elmeTix
 
                                     catch (System.Data.SqlClient.SqlException sq_ex) when (sq_ex.Number == 2601 || sq_ex.Number == 2627)
                                     {
+                                        DiscardPendingChanges(db);
                                         // violation of primary or unique key constraint
                                         log.Error("Sqlduplicate key detected for TicketPeca Number: " + oneRow.tkp_NumeroTicket + "'");
                                         log.TraceException(sq_ex);
@@ -308,6 +309,7 @@ namespace _elmeTix
 
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(db);
                                         log.Error("UPDATING, ID TicketPeca: " + oneRow.tkp_CodigoPeca + " " + ex.Message);
                                         log.TraceException(ex);
                                     }
@@ -337,6 +339,7 @@ namespace _elmeTix
 
                                     catch (System.Data.SqlClient.SqlException sq_ex) when (sq_ex.Number == 2601 || sq_ex.Number == 2627)
                                     {
+                                        DiscardPendingChanges(db);
                                         // violation of primary or unique key constraint
                                         log.Error("INSERT Failed: Sqlduplicate key detected for TicketPeca Number: " + oneRow.tkp_NumeroTicket + "'");
                                         log.TraceException(sq_ex);
@@ -347,6 +350,7 @@ namespace _elmeTix
 
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(db);
                                         log.Error("INSERTING , ID TicketPeca: '" + oneRow.tkp_CodigoPeca + "' " + ex.Message);
                                         log.TraceException(ex);
                                     }
@@ -423,6 +427,7 @@ namespace _elmeTix
 
                                     catch (System.Data.SqlClient.SqlException sq_ex) when (sq_ex.Number == 2601 || sq_ex.Number == 2627)
                                     {
+                                        DiscardPendingChanges(db);
                                         // violation of primary or unique key constraint
                                         log.Error("INSERT failed: Sqlduplicate key detected for TabelaPrecoServicoPacoteItemCartaoExtrato Number: " + oneRow.pce_Codigo);
                                         log.TraceException(sq_ex);
@@ -434,6 +439,7 @@ namespace _elmeTix
 
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(db);
                                         log.TraceMethod();
                                         log.TraceException(ex);
                                         log.Error("UPDATING, ID TabelaPrecoServicoPacoteItemCartaoExtrato: " + oneRow.pce_Codigo + " " + ex.Message);
@@ -454,6 +460,7 @@ namespace _elmeTix
 
                                     catch (System.Data.SqlClient.SqlException sq_ex) when (sq_ex.Number == 2601 || sq_ex.Number == 2627)
                                     {
+                                        DiscardPendingChanges(db);
                                         // violation of primary or unique key constraint
                                         log.Error("Sqlduplicate key detected for TabelaPrecoServicoPacoteItemCartaoExtrato Number: " + oneRow.pce_CodigoPeca);
                                         log.TraceException(sq_ex);
@@ -463,6 +470,7 @@ namespace _elmeTix
 
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(db);
                                         log.TraceMethod();
                                         log.Error("INSERTING ID TabelaPrecoServicoPacoteItemCartaoExtrato: " + oneRow.pce_Codigo + " " + ex.Message);
                                         log.TraceException(ex);

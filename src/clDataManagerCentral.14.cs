@@ -54,6 +54,7 @@ namespace _elmeTix
 						}
 						catch (SqlException e) when (e.Number == 2601 || e.Number == 2627)
 						{
+							DiscardPendingChanges(wDtx);
 							log.Error("Sqlduplicate key detected for B2B Number: " + oneRow.bfu_Codigo);
 							log.TraceException(e);
 
@@ -62,6 +63,7 @@ namespace _elmeTix
 
 						catch (Exception ex)
 						{
+							DiscardPendingChanges(wDtx);
 							log.Error(ex.Message ?? "");
 							log.TraceException(ex);
 						}                         
@@ -77,6 +79,7 @@ namespace _elmeTix
 						}
 						catch (SqlException e) when (e.Number == 2601 || e.Number == 2627)
 						{
+							DiscardPendingChanges(wDtx);
 							log.Error("Sqlduplicate key detected for B2B Number: " + oneRow.bfu_Codigo);
 							log.TraceException(e);
 
@@ -84,6 +87,7 @@ namespace _elmeTix
 						}
 						catch (Exception ex)
 						{
+							DiscardPendingChanges(wDtx);
 							log.Error(ex.Message ?? "");
 							log.TraceException(ex);
 						}
@@ -129,6 +133,7 @@ namespace _elmeTix
 						}
 						catch (SqlException e) when (e.Number == 2601 || e.Number == 2627)
 						{
+							DiscardPendingChanges(wDtx);
 							log.Error("Sqlduplicate key detected for Tracking Number: " + oneRow.lot_ID);
 							log.TraceException(e);
 
@@ -137,6 +142,7 @@ namespace _elmeTix
 
                         catch(Exception ex)
                         {
+							DiscardPendingChanges(wDtx);
 							log.Error(ex.Message ?? "");
 							log.TraceException(ex);
 						}                         
@@ -152,6 +158,7 @@ namespace _elmeTix
 						}
 						catch (SqlException e) when (e.Number == 2601 || e.Number == 2627)
 						{
+							DiscardPendingChanges(wDtx);
 							log.Error("Sqlduplicate key detected for Tracking Number: " + oneRow.lot_ID);
 							log.TraceException(e);
 
@@ -159,6 +166,7 @@ namespace _elmeTix
 						}
 						catch (Exception ex)
 						{
+							DiscardPendingChanges(wDtx);
 							log.Error(ex.Message ?? "");
 							log.TraceException(ex);
 						}
@@ -211,6 +219,7 @@ namespace _elmeTix
 						}
 						catch (SqlException e) when (e.Number == 2601 || e.Number == 2627)
 						{
+							DiscardPendingChanges(wDtx);
 							log.Error("Sqlduplicate key detected for ClienteHistorico Number: " + oneRow.clh_CodigoCliente);
 							log.TraceException(e);
 
@@ -219,6 +228,7 @@ namespace _elmeTix
 
                         catch(Exception ex)
                         {
+							DiscardPendingChanges(wDtx);
 							log.Error(ex.Message ?? "");
 							log.TraceException(ex);
 						}                         
@@ -234,6 +244,7 @@ namespace _elmeTix
 						}
 						catch (SqlException e) when (e.Number == 2601 || e.Number == 2627)
 						{
+							DiscardPendingChanges(wDtx);
 							log.Error("Sqlduplicate key detected for ClienteHistorico Number: " + oneRow.clh_CodigoCliente);
 							log.TraceException(e);
 
@@ -241,6 +252,7 @@ namespace _elmeTix
 						}
 						catch (Exception ex)
 						{
+							DiscardPendingChanges(wDtx);
 							log.Error(ex.Message ?? "");
 							log.TraceException(ex);
 						}

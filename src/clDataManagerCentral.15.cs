@@ -138,8 +138,8 @@ namespace _elmeTix
                                 log.Error("Error while Updating N°Orders b: '" + oneRow.ord_ID + "' ShopCode: '" + oneRow.ord_ShopCodeProduction + "'.");
                                 log.TraceException(e);
                             }
-                            // Covers are processed even when the order save above failed, using
-                            // the shop's ord_ID rather than the central one.
+                            // Covers are processed even when the order save above failed, and
+                            // are linked to the central order.
                             log.Info("gestion des covers");
                             // Only covers of the order's customer are taken; ToList copies the
                             // selection before the queries and inserts below run on the context.
@@ -151,7 +151,7 @@ namespace _elmeTix
                                 // A link that already exists is not inserted again; only the
                                 // cover's own fields are refreshed, which keeps a resent order
                                 // from duplicating its covers.
-                                Orders_Covers existing = context.Orders_Covers.FirstOrDefault(a => a.ocv_ord_ID == oneRow.ord_ID && a.ocv_BarCode == oneCover.cvr_BarCode);
+                                Orders_Covers existing = context.Orders_Covers.FirstOrDefault(a => a.ocv_ord_ID == baseOrders.ord_ID && a.ocv_BarCode == oneCover.cvr_BarCode);
                                 if (existing == null)
                                 {
                                     Covers existingcover = context.Covers.FirstOrDefault(a => a.cvr_BarCode == oneCover.cvr_BarCode);
@@ -174,7 +174,7 @@ namespace _elmeTix
                                         context.Covers.InsertOnSubmit(cv);
                                         context.SubmitChanges();
                                         Orders_Covers ov = new Orders_Covers();
-                                        ov.ocv_ord_ID = oneRow.ord_ID;
+                                        ov.ocv_ord_ID = baseOrders.ord_ID;
                                         ov.ocv_BarCode = oneCover.cvr_BarCode;
                                         context.Orders_Covers.InsertOnSubmit(ov);
                                         context.SubmitChanges();
@@ -183,7 +183,7 @@ namespace _elmeTix
                                     else
                                     {
                                         Orders_Covers ov = new Orders_Covers();
-                                        ov.ocv_ord_ID = oneRow.ord_ID;
+                                        ov.ocv_ord_ID = baseOrders.ord_ID;
                                         ov.ocv_BarCode = oneCover.cvr_BarCode;
                                         context.Orders_Covers.InsertOnSubmit(ov);
                                         context.SubmitChanges();

@@ -41,7 +41,7 @@ namespace _elmeTix
                     // rows went through.
                     List<T> table = new List<T>();
                     // One data context serves the whole batch. Rows submitted earlier stay tracked
-                    // by it, and each later SubmitChanges runs against that same change set.
+                    // by it; a row refused or skipped is taken back out of its change set.
                     using (DataCentralDataContext dataCentral = new DataCentralDataContext(s_ConnexionStringCentrale))
                     {
                         // Dispatch is by the CLR type name. Some cases use string literals and
@@ -76,6 +76,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         // Failures are logged at Info level, not Error, for this
                                         // table.
                                         log.Info("TicketPrintedXML not inserted: " + oneRow.tpx_NumeroTicket);
@@ -108,6 +109,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Info("TicketPayment not inserted: " + oneRow.tpm_ID);
                                         log.TraceException(ex);
                                     }
@@ -137,6 +139,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         // Logs the local id because the central id may not have
                                         // been assigned when the insert fails.
                                         log.Info("LogSynchroDownCliente not inserted: " + oneRow.Lsd_IDLocal);
@@ -169,6 +172,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Info("LogComunicacaoCliente not inserted: " + oneRow.lcc_ID);
                                         log.TraceException(ex);
                                     }
@@ -210,6 +214,7 @@ namespace _elmeTix
                                         }
                                         catch (Exception ex)
                                         {
+                                            DiscardPendingChanges(dataCentral);
                                             log.Info("Document not inserted: " + oneRow.doc_ID);
                                             log.TraceException(ex);
                                         }
@@ -219,11 +224,9 @@ namespace _elmeTix
                                         try
                                         {
                                             // Copies the incoming values onto the tracked central
-                                            // row, so SubmitChanges sends an UPDATE. The named
-                                            // arguments are passed to the mapper alongside the
-                                            // values; what it does with them is defined in
-                                            // clMapper.
-                                            clMapper.MapProperties(oneRow, foundRow, nameof(Loja), nameof(Ticket), nameof(DocumentDuplicata), "", log);
+                                            // row, so SubmitChanges sends an UPDATE. The links and
+                                            // the child collections are left as stored.
+                                            clMapper.MapPropertiesClient(oneRow, foundRow, nameof(Loja), nameof(Ticket), nameof(DocumentDuplicata), nameof(GrandTotal), nameof(TicketPayment), "", "", "", "", log);
                                             dataCentral.SubmitChanges();
                                             log.Info("document succesfully updated: " + foundRow.doc_ID);
 
@@ -233,6 +236,7 @@ namespace _elmeTix
                                         }
                                         catch (Exception ex)
                                         {
+                                            DiscardPendingChanges(dataCentral);
                                             log.Info("document not updated: " + oneRow.doc_ID);
                                             log.TraceException(ex);
                                         }
@@ -269,6 +273,7 @@ namespace _elmeTix
                                         }
                                         catch (Exception ex)
                                         {
+                                            DiscardPendingChanges(dataCentral);
                                             log.Info("DocumentDuplicata not inserted: " + oneRow.dod_ID);
                                             log.TraceException(ex);
                                         }
@@ -287,6 +292,7 @@ namespace _elmeTix
                                         }
                                         catch (Exception ex)
                                         {
+                                            DiscardPendingChanges(dataCentral);
                                             log.Info("DocumentDuplicata not updated: " + oneRow.dod_ID);
                                             log.TraceException(ex);
                                         }
@@ -322,6 +328,7 @@ namespace _elmeTix
                                         }
                                         catch (Exception ex)
                                         {
+                                            DiscardPendingChanges(dataCentral);
                                             log.Info("GrandTotal not inserted: " + oneRow.gtt_ID);
                                             log.TraceException(ex);
                                         }
@@ -340,6 +347,7 @@ namespace _elmeTix
                                         }
                                         catch (Exception ex)
                                         {
+                                            DiscardPendingChanges(dataCentral);
                                             log.Info(nameof(GrandTotal) + " not updated: " + oneRow.gtt_ID);
                                             log.TraceException(ex);
                                         }
@@ -578,6 +586,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Info("LogActionOptIn not inserted: " + oneRow.lom_ID);
                                         log.TraceException(ex);
                                     }
@@ -613,6 +622,7 @@ namespace _elmeTix
                                         }
                                         catch (Exception ex)
                                         {
+                                            DiscardPendingChanges(dataCentral);
                                             log.Info("Delivery not inserted: " + oneRow.dly_Codigo);
                                             log.TraceException(ex);
                                         }
@@ -631,6 +641,7 @@ namespace _elmeTix
                                         }
                                         catch (Exception ex)
                                         {
+                                            DiscardPendingChanges(dataCentral);
                                             log.Info("Delivery not updated: " + oneRow.dly_Codigo);
                                             log.TraceException(ex);
                                         }
@@ -762,6 +773,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Info("ClienteHistorico not inserted: " + oneRow.clh_IDUnico);
                                         log.TraceException(ex);
                                     }
@@ -790,6 +802,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Error("ClienteHistoricoPago not inserted: " + oneRow.chp_CodigoCliente);
                                         log.TraceException(ex);
                                     }
@@ -856,6 +869,7 @@ namespace _elmeTix
                                         }
                                         catch (Exception ex)
                                         {
+                                            DiscardPendingChanges(dataCentral);
                                             // A failed update is logged with number and series
                                             // only; the customer is not in this message.
                                             log.Error("Ticket Header Error UPDATE N°: '" + oneRow.tck_Numero
@@ -901,6 +915,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Info("Error inserting: '" + oneRow.ihi_Codigo
                                                                 + "' in Table " + p_TableToInsert.FirstOrDefault().GetType().Name);
                                         log.TraceException(ex);
@@ -993,6 +1008,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Error("FechamentoMes Failed inserted: shop N° " + oneRow.fcm_CodigoLoja);
                                         log.TraceException(ex);
                                     }
@@ -1021,6 +1037,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Error("FechamentoMes_ClienteAtivos Failed inserted: shop N° " + oneRow.fca_CodigoLoja);
                                         log.TraceException(ex);
                                     }
@@ -1049,6 +1066,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Error("FechamentoMes_ClienteNovos Failed inserted: shop N° " + oneRow.fcn_CodigoLoja);
                                         log.TraceException(ex);
                                     }
@@ -1077,6 +1095,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Error("FechamentoMes_Delivery Failed inserted: shop N° " + oneRow.fcd_CodigoLoja);
                                         log.TraceException(ex);
                                     }
@@ -1105,6 +1124,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Error("FechamentoMes_DescontoEntrega Failed inserted: shop N° " + oneRow.fce_CodigoLoja);
                                         log.TraceException(ex);
                                     }
@@ -1134,6 +1154,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Error("FechamentoMes_EntregaDias Failed inserted: shop N° " + oneRow.fce_CodigoLoja);
                                         log.TraceException(ex);
                                     }
@@ -1162,6 +1183,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Error("FechamentoMes_PromocaoPeixeUrbano Failed inserted: shop N° " + oneRow.fct_CodigoLoja);
                                         log.TraceException(ex);
                                     }
@@ -1191,6 +1213,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Error("FechamentoMes_RecepcaoPorDiaSemana Failed inserted: shop N° " + oneRow.fcs_CodigoLoja);
                                         log.TraceException(ex);
                                     }
@@ -1219,6 +1242,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Error("FechamentoMes_RecepcaoPorHora Failed inserted: shop N° " + oneRow.fch_CodigoLoja);
                                         log.TraceException(ex);
                                     }
@@ -1248,6 +1272,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Error("FechamentoMes_RecepcaoTipoPagamento Failed inserted: shop N° " + oneRow.fcp_CodigoLoja);
                                         log.TraceException(ex);
                                     }
@@ -1276,6 +1301,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Error("FechamentoMes_Servico Failed inserted: shop N° " + oneRow.fcs_CodigoLoja);
                                         log.TraceException(ex);
                                     }
@@ -1304,6 +1330,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Error("FechamentoMes_TipoPeca Failed inserted: shop N° " + oneRow.fcp_CodigoLoja);
                                         log.TraceException(ex);
                                     }
@@ -1332,6 +1359,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Error("FechamentoMes_TipoTicket Failed inserted: shop N° " + oneRow.fct_CodigoLoja);
                                         log.TraceException(ex);
                                     }
@@ -1367,6 +1395,7 @@ namespace _elmeTix
                                         }
                                         catch (Exception ex)
                                         {
+                                            DiscardPendingChanges(dataCentral);
                                             log.Error("Orcamento Failed inserted: shop N° " + oneRow.orc_CodigoLoja);
                                             log.TraceException(ex);
                                         }
@@ -1396,6 +1425,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Error("OrcamentoObservacao Failed inserted: shop N° " + oneRow.oob_CodigoLoja);
                                         log.TraceException(ex);
                                     }
@@ -1424,6 +1454,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Error("OrcamentoPeca Failed inserted: shop N° " + oneRow.orp_CodigoLoja);
                                         log.TraceException(ex);
                                     }
@@ -1452,6 +1483,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Error("OrcamentoPecaAdicional Failed inserted: shop N° " + oneRow.opa_CodigoLoja);
                                         log.TraceException(ex);
                                     }
@@ -1480,6 +1512,7 @@ namespace _elmeTix
                                     }
                                     catch (Exception ex)
                                     {
+                                        DiscardPendingChanges(dataCentral);
                                         log.Error("OrcamentoPecaServico Failed inserted: shop N° " + oneRow.ops_CodigoLoja);
                                         log.TraceException(ex);
                                     }
@@ -1514,6 +1547,7 @@ namespace _elmeTix
                                         }
                                         catch (Exception ex)
                                         {
+                                            DiscardPendingChanges(dataCentral);
                                             log.Error("OrcamentoProduto Failed inserted: shop N° " + oneRow.opr_CodigoLoja);
                                             log.TraceException(ex);
                                         }
@@ -1586,6 +1620,7 @@ namespace _elmeTix
                                         }
                                         catch (SqlException e) when (e.Number == 2601 || e.Number == 2627)
                                         {
+                                            DiscardPendingChanges(dataCentral);
                                             log.Error("SQL Duplicate KEY for " + oneRow.zdi_Sequencia);
                                             // This Add and the one after the child loops both run
                                             // for a duplicate header, so the row can appear twice
@@ -1594,6 +1629,7 @@ namespace _elmeTix
                                         }
                                         catch (Exception ex)
                                         {
+                                            DiscardPendingChanges(dataCentral);
                                             log.Info("ZDia Error inserting: '" + oneRow.zdi_Sequencia
                                                                            + "' in Table " + p_TableToInsert.FirstOrDefault().GetType().Name);
                                             log.TraceException(ex);
@@ -1643,10 +1679,12 @@ namespace _elmeTix
                                             }
                                             catch (SqlException e) when (e.Number == 2601 || e.Number == 2627)
                                             {
+                                                DiscardPendingChanges(dataCentral);
                                                 log.Error(" ZDiaDetalheSQL Duplicate KEY for " + oneZdiaDetalhe.zdd_SequenciaZDia);
                                             }
                                             catch (Exception ex)
                                             {
+                                                DiscardPendingChanges(dataCentral);
                                                 log.Info("ZDiaDetalhe Error inserting: '" + oneZdiaDetalhe.zdd_SequenciaZDia
                                                                                + "' in Table " + "ZDiaDetalhe");
                                                 log.TraceException(ex);
@@ -1765,11 +1803,13 @@ namespace _elmeTix
                                             }
                                             catch (SqlException e) when (e.Number == 2601 || e.Number == 2627)
                                             {
+                                                DiscardPendingChanges(dataCentral);
                                                 log.Error(" ZdiaDetalheFormatoContagem Duplicate KEY for " + oneZdiaDetalheFormatoContagem.zdr_Sequencia
                                                     + " Shop " + oneZdiaDetalheFormatoContagem.zdr_CodigoLoja);
                                             }
                                             catch (Exception ex)
                                             {
+                                                DiscardPendingChanges(dataCentral);
                                                 log.Info("ZdiaDetalheFormatoContagem Error inserting: '" + oneZdiaDetalheFormatoContagem.zdr_Sequencia
                                                                                + "' in Table " + "ZdiaDetalheFormatoContagem"
                                                                                + " Shop " + oneZdiaDetalheFormatoContagem.zdr_CodigoLoja);
@@ -1833,6 +1873,7 @@ namespace _elmeTix
                                             }
                                             catch (Exception ex)
                                             {
+                                                DiscardPendingChanges(dataCentral);
                                                 log.Error("Error UPDATE CartaoCliente PREPAYMENT Card N° '" + foundRowCard.ccl_CodigoBarras + "' client N° '" + oneRow.ccl_IDCliente + "'.");
                                                 log.TraceException(ex);
                                             }
@@ -1891,10 +1932,9 @@ namespace _elmeTix
                                                 // result.
                                                 if (DateCancelCentral != null && oneRow.ccl_DataCancelamento == null)
                                                 {
-                                                    // The mapped values stay tracked in the context
-                                                    // without being submitted here. A later
-                                                    // SubmitChanges in this batch, for another card,
-                                                    // would also send them.
+                                                    // The mapped values are put back, so a later
+                                                    // SubmitChanges in this batch doesn't send them.
+                                                    DiscardPendingChanges(dataCentral);
                                                     log.Info("not update CartaoCliente '" + oneRow.ccl_CodigoBarras + "' ccl_DataCancelamento is different ");
                                                 }
                                                 else
@@ -1921,6 +1961,7 @@ namespace _elmeTix
                                             }
                                             catch (Exception ex)
                                             {
+                                                DiscardPendingChanges(dataCentral);
                                                 log.Error("Unexpected error for '" + oneRow.ccl_CodigoBarras
                                                                                         + "' ID Client local: '"
                                                                                         + oneRow.ccl_CodigoClienteLojaAquisicao
@@ -1946,6 +1987,7 @@ namespace _elmeTix
                                             }
                                             catch (Exception ex)
                                             {
+                                                DiscardPendingChanges(dataCentral);
                                                 log.Error("CartaoCliente Error inserting " + oneRow.ccl_CodigoBarras);
                                                 log.TraceException(ex);
 
@@ -2014,6 +2056,7 @@ namespace _elmeTix
                                             }
                                             catch (Exception ex)
                                             {
+                                                DiscardPendingChanges(dataCentral);
                                                 // A failed update is logged with the exception only,
                                                 // without the card barcode.
                                                 log.TraceException(ex);
@@ -2062,6 +2105,7 @@ namespace _elmeTix
                                             }
                                             catch (Exception ex)
                                             {
+                                                DiscardPendingChanges(dataCentral);
                                                 log.Error("TabelaPrecoServicoPacoteItemCartao Error INSERT  "
                                                     + "CodigoBarras: '" + TPSPI.tci_CodigoBarrasCartao + "' "
                                                     + "N°Pacote: " + TPSPI.tci_ID_CodigoLojaPacoteOperacao + "' "
@@ -2273,6 +2317,7 @@ namespace _elmeTix
                                         }
                                         catch (SqlException ex) when (ex.Number == 2601 || ex.Number == 2627)
                                         {
+                                            DiscardPendingChanges(dataCentral);
                                             log.Error("Sqlduplicate key detected for AuditoriaContagemFechamentoCaixaDetalhe : Date '"
                                                                + curRow.acd_DataCaixa
                                                                 + "' Paying type: '" + curRow.acd_CodigoFormaPagamento + "'.");
@@ -2282,6 +2327,7 @@ namespace _elmeTix
                                         }
                                         catch (Exception ex)
                                         {
+                                            DiscardPendingChanges(dataCentral);
                                             log.Error("Error while inserting AuditoriaContagemFechamentoCaixaDetalhe row: "
                                                      + curRow.acd_DataCaixa + " Paying type: "
                                                                 + curRow.acd_CodigoFormaPagamento
@@ -2335,6 +2381,20 @@ namespace _elmeTix
             parameter.ParameterName = p_name;
             parameter.Value = p_value ?? DBNull.Value;
             p_command.Parameters.Add(parameter);
+        }
+
+        /// <summary>
+        /// Takes a refused or skipped row out of a batch's shared context, so the next row's
+        /// SubmitChanges doesn't send it again: a pending insert is dropped, and a stored row that
+        /// was changed gets its stored values back.
+        /// </summary>
+        private static void DiscardPendingChanges(DataContext p_context)
+        {
+            ChangeSet pending = p_context.GetChangeSet();
+            foreach (object row in pending.Inserts)
+                p_context.GetTable(row.GetType()).DeleteOnSubmit(row);
+            foreach (object row in pending.Updates)
+                p_context.Refresh(RefreshMode.OverwriteCurrentValues, row);
         }
 
     }

@@ -604,10 +604,9 @@ namespace _elmeTix
                         // Both settings must exist and parse. A missing setting throws, and no
                         // vouchers are created.
                         int NumberOfVouchers = int.Parse(context.Customizacao.Where(cu => cu.cst_Campo == "Privilege2NumberOfVouchers").FirstOrDefault().cst_Conteudo);
-                        // A dot is turned into a comma before parsing, so with a culture that uses
-                        // a comma, a stored "7.50" becomes 7.50. Parsing therefore depends on the
-                        // current culture.
-                        decimal ValueOfEachVoucher = decimal.Parse(context.Customizacao.Where(cu => cu.cst_Campo == "Privilege2ValueOfEachVoucher").FirstOrDefault().cst_Conteudo.Replace(".", ","));
+                        // A dot is turned into a comma, and the comma is read as the decimal
+                        // separator whatever the current culture, so "7.50" and "7,50" are 7.50.
+                        decimal ValueOfEachVoucher = decimal.Parse(context.Customizacao.Where(cu => cu.cst_Campo == "Privilege2ValueOfEachVoucher").FirstOrDefault().cst_Conteudo.Replace(".", ","), new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = "," });
                         for (int i = 0; i < NumberOfVouchers; i++)
                         {
                             BonsPrivilege b = new BonsPrivilege();

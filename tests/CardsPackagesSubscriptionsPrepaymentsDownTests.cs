@@ -120,7 +120,7 @@ namespace _elmeTix.Tests
                 InsertSetting(db, "Privilege2NumberOfVouchers", "2");
                 InsertSetting(db, "Privilege2ValueOfEachVoucher", "7.50");
                 CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-                Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
                 try
                 {
                     Assert.False(db.Manager.CheckInsertVouchers("C1", 7, 100, 1, "502"));

@@ -101,7 +101,7 @@ namespace _elmeTix.Tests
             }
         }
 
-        private static string SqlFolder()
+        internal static string SqlFolder()
         {
             for (var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); dir != null; dir = dir.Parent)
                 if (Directory.Exists(Path.Combine(dir.FullName, "sql")))

@@ -29,17 +29,20 @@ namespace _elmeTix.Tests
                 Guid doc = Guid.NewGuid(), dup = Guid.NewGuid(), total = Guid.NewGuid();
                 Assert.Single(Up(db, null, new Document { doc_ID = doc, doc_Number = 1, doc_ShopNumber = "0007" }));
                 Assert.Single(Up(db, null, new DocumentDuplicata { dod_ID = dup, dod_CodigoLoja = 7 }));
-                Assert.Single(Up(db, null, new GrandTotal { gtt_ID = total, gtt_CodigoLoja = 7 }));
+                Assert.Single(Up(db, null, new GrandTotal { gtt_ID = total, gtt_CodigoLoja = 7, gtt_doc_ID = doc }));
+                Assert.Single(Up(db, null, new TicketPayment { tpm_ID = Guid.NewGuid(), tpm_CodigoLoja = 7, tpm_DocID = doc }));
                 Assert.Single(Up(db, null, new Delivery { dly_CodigoLoja = 7, dly_Codigo = 3, dly_CodigoCliente = 1 }));
 
-                Assert.Single(Up(db, null, new Document { doc_ID = doc, doc_Number = 2, doc_ShopNumber = "0007" }));
                 Assert.Single(Up(db, null, new DocumentDuplicata { dod_ID = dup, dod_CodigoLoja = 8 }));
-                Assert.Single(Up(db, null, new GrandTotal { gtt_ID = total, gtt_CodigoLoja = 8 }));
+                Assert.Single(Up(db, null, new GrandTotal { gtt_ID = total, gtt_CodigoLoja = 8, gtt_doc_ID = doc }));
                 Assert.Single(Up(db, null, new Delivery { dly_CodigoLoja = 7, dly_Codigo = 3, dly_CodigoCliente = 2 }));
+                // Sent without its lines: the stored total and payment stay linked to it.
+                Assert.Single(Up(db, null, new Document { doc_ID = doc, doc_Number = 2, doc_ShopNumber = "0007" }));
 
                 using (var c = db.Context())
                 {
                     Assert.Equal(2, c.Document.Single().doc_Number);
+                    Assert.Equal(new Guid?[] { doc, doc }, new[] { c.GrandTotal.Single().gtt_doc_ID, c.TicketPayment.Single().tpm_DocID });
                     Assert.Equal(8, c.DocumentDuplicata.Single().dod_CodigoLoja);
                     Assert.Equal(8, c.GrandTotal.Single().gtt_CodigoLoja);
                     Assert.Equal(2, c.Delivery.Single().dly_CodigoCliente);
@@ -329,9 +332,10 @@ namespace _elmeTix.Tests
                 db.Insert(new CartaoCliente { ccl_CodigoEmpresaLoja = 7, ccl_CodigoBarras = "OLD", ccl_IDCliente = "C1", ccl_SaldoAtualCartao = 5m, ccl_DataVencimento = future },
                           new CartaoCliente { ccl_CodigoEmpresaLoja = 7, ccl_CodigoBarras = "CANCELLED", ccl_IDCliente = "C2", ccl_SaldoAtualCartao = 5m, ccl_DataCancelamento = DateTime.Today, ccl_Status = 'C' });
 
+                // The skipped cancelled card comes before another card, whose save must not send it.
                 var stored = Up(db, null, new CartaoCliente { ccl_CodigoEmpresaLoja = 7, ccl_CodigoBarras = "NEW", ccl_IDCliente = "C3", ccl_SaldoAtualCartao = 1m, ccl_DataVencimento = future },
-                                          new CartaoCliente { ccl_CodigoEmpresaLoja = 7, ccl_CodigoBarras = "OLD", ccl_IDCliente = "C1", ccl_SaldoAtualCartao = 9m, ccl_DataVencimento = DateTime.Today.AddDays(-1) },
-                                          new CartaoCliente { ccl_CodigoEmpresaLoja = 7, ccl_CodigoBarras = "CANCELLED", ccl_IDCliente = "C2", ccl_SaldoAtualCartao = 9m });
+                                          new CartaoCliente { ccl_CodigoEmpresaLoja = 7, ccl_CodigoBarras = "CANCELLED", ccl_IDCliente = "C2", ccl_SaldoAtualCartao = 9m },
+                                          new CartaoCliente { ccl_CodigoEmpresaLoja = 7, ccl_CodigoBarras = "OLD", ccl_IDCliente = "C1", ccl_SaldoAtualCartao = 9m, ccl_DataVencimento = DateTime.Today.AddDays(-1) });
                 Assert.Equal(new[] { "NEW", "OLD" }, stored.Select(s => s.ccl_CodigoBarras).ToArray());
 
                 var balances = Up(db, "Prepayment", new CartaoCliente { ccl_CodigoEmpresaLoja = 7, ccl_CodigoBarras = "NEW", ccl_IDCliente = "C3", ccl_SaldoAtualCartao = 40m },
@@ -345,7 +349,7 @@ namespace _elmeTix.Tests
                     Assert.Equal(future, cards["NEW"].ccl_DataVencimento);
                     Assert.Equal(9m, cards["OLD"].ccl_SaldoAtualCartao);
                     Assert.Equal(future, cards["OLD"].ccl_DataVencimento);
-                    Assert.Equal(5m, cards["CANCELLED"].ccl_SaldoAtualCartao);
+                    Assert.Equal(new object[] { 5m, DateTime.Today }, new object[] { cards["CANCELLED"].ccl_SaldoAtualCartao, cards["CANCELLED"].ccl_DataCancelamento });
                 }
             }
         }

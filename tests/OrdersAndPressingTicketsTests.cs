@@ -37,7 +37,7 @@ namespace _elmeTix.Tests
                 var saved = db.Manager.UpdateOrders(new List<object> { Order(7, 42) }, "69", "1234", covers);
 
                 Assert.Equal(new[] { "034000000425" }, saved.Select(o => o.ord_BareCode));
-                Assert.Equal("1:7:42:034000000425 / CV1:C1:True:1 / 4:CV1", Stored(db));
+                Assert.Equal("1:7:42:034000000425 / CV1:C1:True:1 / 1:CV1", Stored(db));
             }
         }
 
@@ -48,12 +48,12 @@ namespace _elmeTix.Tests
             {
                 db.Insert(new Orders { ord_IDExternal = 100, ord_OrderSourceID = 2, ord_ShopCodeProduction = 7, ord_NumSerieTicket = 1, ord_NumTicket = 42, ord_DateDelivery = new DateTime(2024, 5, 6) });
                 db.Insert(Cover("C0", "CV1", true, 3));
-                db.Insert(new Orders_Covers { ocv_ord_ID = 4, ocv_BarCode = "CV1" });
+                db.Insert(new Orders_Covers { ocv_ord_ID = 1, ocv_BarCode = "CV1" });
 
                 var saved = db.Manager.UpdateOrders(new List<object> { Order(7, 43) }, "12", "1234", new List<Covers> { Cover("C1", "CV1", false, null) });
 
                 Assert.Equal(new[] { "00043" }, saved.Select(o => o.ord_BareCode));
-                Assert.Equal("1:7:43:00043 / CV1:C1:False:1 / 4:CV1", Stored(db));
+                Assert.Equal("1:7:43:00043 / CV1:C1:False:1 / 1:CV1", Stored(db));
                 using (var context = db.Context())
                     Assert.Equal(new DateTime(2024, 5, 6), context.Orders.Single().ord_DateDelivery);
             }

@@ -106,8 +106,8 @@ namespace _elmeTix.Tests
                             .Select(o => o.oll_CodigoLoja + "/" + o.oll_CodigoEmpresa + "/" + o.oll_CodigoOperador + "/" + o.oll_AlteradoPeloCentral).ToArray();
                 };
 
-                // 99 has no row, so the next new code goes to 11: new codes are taken in the order of the rows updated.
-                Assert.True(db.Manager.ValidationDownOK(7, "OperadorLoja_Local", new List<int> { 10, 99, 11 }, new List<int> { 20, 21 }, db.Log, 1));
+                // The lists pair by position: 99 has no row, and 11 still takes the third new code.
+                Assert.True(db.Manager.ValidationDownOK(7, "OperadorLoja_Local", new List<int> { 10, 99, 11 }, new List<int> { 20, 29, 21 }, db.Log, 1));
                 Assert.Equal(new[] { "7/1/12/1", "7/1/20/0", "7/1/21/0", "7/2/10/1", "8/1/10/1" }, operators());
 
                 // Any other table changes nothing.

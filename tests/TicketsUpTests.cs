@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Xunit;
 
@@ -29,7 +30,7 @@ namespace _elmeTix.Tests
         }
 
         [Fact]
-        public void UpExecuteUpdateTicket_InsertsANewTicketWithItsLines_ThenUpdatesTheOneAlreadySent()
+        public void UpExecuteUpdateTicket_InsertsANewTicketWithItsLines_ThenUpdatesTheOneAlreadySentWithItsChangedLines()
         {
             using (var db = new CentralDatabase())
             {
@@ -39,6 +40,7 @@ namespace _elmeTix.Tests
                 peca.TicketPecaServico.Add(NewServico(100, 1, 1, 9.5m));
                 ticket.TicketPeca.Add(peca);
                 ticket.FluxoCaixa.Add(NewFluxo(50, 100, 9.5m));
+                ticket.TicketObservacao.Add(new TicketObservacao { tko_CodigoLoja = 7, tko_NumeroSerie = 1, tko_NumeroTicket = 100, tko_Observacao = "first" });
 
                 Assert.True(db.Manager.up_ExecuteUpdate_Ticket(ticket));
                 using (var c = db.Context())
@@ -54,17 +56,24 @@ namespace _elmeTix.Tests
                 var again = NewTicket(100, new DateTime(2015, 3, 10));
                 again.TCK_Ano = 2014;
                 again.tck_TotalPecas = 2;
-                again.TicketPeca.Add(NewPeca(100, 1));
+                // Piece 1 comes back relabelled and without its service, movement 50 with another value.
+                var relabelled = NewPeca(100, 1);
+                relabelled.tkp_Etiqueta = "B-7";
+                again.TicketPeca.Add(relabelled);
                 again.TicketPeca.Add(NewPeca(100, 2));
+                again.FluxoCaixa.Add(NewFluxo(50, 100, 8m));
                 again.FluxoCaixa.Add(NewFluxo(51, 100, 1m));
+                again.TicketObservacao.Add(new TicketObservacao { tko_CodigoLoja = 7, tko_NumeroSerie = 1, tko_NumeroTicket = 100, tko_Observacao = "second" });
 
                 Assert.True(db.Manager.up_ExecuteUpdate_Ticket(again));
                 using (var c = db.Context())
                 {
                     var stored = c.Ticket.Single();
                     Assert.Equal(new object[] { (short)2014, null, 4, 2 }, new object[] { stored.TCK_Ano, stored.TCK_Mes, stored.tck_CodigoOperadorEmitiu, stored.tck_TotalPecas });
-                    Assert.Equal(new short[] { 1, 2 }, c.TicketPeca.Select(p => p.tkp_NumeroItem).OrderBy(i => i).ToArray());
-                    Assert.Equal(new[] { 50, 51 }, c.FluxoCaixa.Select(f => f.fcx_Codigo).OrderBy(i => i).ToArray());
+                    Assert.Equal(new[] { "1:B-7", "2:" }, c.TicketPeca.ToList().OrderBy(p => p.tkp_NumeroItem).Select(p => p.tkp_NumeroItem + ":" + p.tkp_Etiqueta));
+                    Assert.Equal(9.5m, c.TicketPecaServico.Single().tps_PrecoUnitario);
+                    Assert.Equal(new[] { "50:8.00", "51:1.00" }, c.FluxoCaixa.ToList().OrderBy(f => f.fcx_Codigo).Select(f => f.fcx_Codigo + ":" + f.fcx_ValorOriginal.ToString("F2", CultureInfo.InvariantCulture)));
+                    Assert.Equal("second", c.TicketObservacao.Single().tko_Observacao);
                 }
             }
         }
@@ -79,6 +88,7 @@ namespace _elmeTix.Tests
                 db.Insert(new FluxoCaixa { fcx_CodigoLoja = 7, fcx_Codigo = 50, fcx_ValorOriginal = 1m });
                 var ticket = NewTicket(100, DateTime.Today);
                 ticket.FluxoCaixa.Add(NewFluxo(50, 100, 9.5m));
+                ticket.TicketObservacao.Add(new TicketObservacao { tko_CodigoLoja = 7, tko_NumeroSerie = 1, tko_NumeroTicket = 100, tko_Observacao = "first" });
 
                 Assert.True(db.Manager.up_ExecuteUpdate_Ticket(ticket));
                 Assert.False(db.Manager.up_ExecuteUpdate_Ticket(new Ticket { tck_CodigoLoja = 8, tck_Serie = 1, tck_Numero = 100, tck_DataEmissao = DateTime.Today, tck_PagamentoAntecipado = 'N' }));

@@ -500,7 +500,7 @@ BEGIN
         t.[tci_DataInclusaoCentral] AS [tci_DataInclusaoCentral],
         t.[tci_DataUltimaAlteracaoCentral] AS [tci_DataUltimaAlteracaoCentral],
         CONVERT(DateTime, NULL) AS [tci_CRMDateLastExport],
-        ISNULL(t.[tci_AutoRenew], 0) AS [tci_AutoRenew],
+        t.[tci_AutoRenew] AS [tci_AutoRenew],
         t.[tci_ApplicationDateChangeAPPB2C] AS [tci_ApplicationDateChangeAPPB2C],
         u.[uni_IdMember] AS [uni_IdMember]
     FROM dbo.TabelaPrecoServicoPacoteItemCartao t
@@ -537,7 +537,7 @@ BEGIN
         t.[tci_DataInclusaoCentral] AS [tci_DataInclusaoCentral],
         t.[tci_DataUltimaAlteracaoCentral] AS [tci_DataUltimaAlteracaoCentral],
         CONVERT(DateTime, NULL) AS [tci_CRMDateLastExport],
-        ISNULL(t.[tci_AutoRenew], 0) AS [tci_AutoRenew],
+        t.[tci_AutoRenew] AS [tci_AutoRenew],
         t.[tci_ApplicationDateChangeAPPB2C] AS [tci_ApplicationDateChangeAPPB2C],
         u.[uni_IdMember] AS [uni_IdMember]
     FROM dbo.TabelaPrecoServicoPacoteItemCartao t
@@ -1442,7 +1442,7 @@ BEGIN
         t.[tci_DataInclusaoCentral] AS [tci_DataInclusaoCentral],
         t.[tci_DataUltimaAlteracaoCentral] AS [tci_DataUltimaAlteracaoCentral],
         CONVERT(DateTime, NULL) AS [tci_CRMDateLastExport],
-        ISNULL(t.[tci_AutoRenew], 0) AS [tci_AutoRenew],
+        t.[tci_AutoRenew] AS [tci_AutoRenew],
         t.[tci_ApplicationDateChangeAPPB2C] AS [tci_ApplicationDateChangeAPPB2C]
     FROM dbo.SincronizacaoLoja s
     INNER JOIN dbo.TabelaPrecoServicoPacoteItemCartao t

@@ -254,7 +254,7 @@ namespace _elmeTix
 		
 		private System.Nullable<System.DateTime> _loj_DateStartPhenix;
 		
-		private System.Nullable<bool> _loj_ManagePrepaymentWithCarte;
+		private System.Nullable<bool> _loj_ManagePrepaymentWithCarte = false;
 		
 		private bool _loj_Print2LinesCoupon;
 		
@@ -2715,10 +2715,10 @@ namespace _elmeTix
 			}
 			set
 			{
-				if ((this._loj_ManagePrepaymentWithCarte != value))
+				if ((this._loj_ManagePrepaymentWithCarte != value.GetValueOrDefault()))
 				{
 					this.SendPropertyChanging();
-					this._loj_ManagePrepaymentWithCarte = value;
+					this._loj_ManagePrepaymentWithCarte = value.GetValueOrDefault();
 					this.SendPropertyChanged("loj_ManagePrepaymentWithCarte");
 				}
 			}

@@ -2912,7 +2912,7 @@ CREATE TABLE dbo.TicketPecaAdicional (
     [tpa_NumeroTicket] int NOT NULL,
     [tpa_NumeroItem] smallint NOT NULL,
     [tpa_CodigoPecaAdicional] int NOT NULL,
-    CONSTRAINT [PK_TicketPecaAdicional] PRIMARY KEY ([tpa_CodigoLoja], [tpa_NumeroSerie], [tpa_NumeroTicket], [tpa_NumeroItem])
+    CONSTRAINT [PK_TicketPecaAdicional] PRIMARY KEY ([tpa_CodigoLoja], [tpa_NumeroSerie], [tpa_NumeroTicket], [tpa_NumeroItem], [tpa_CodigoPecaAdicional])
 )
 GO
 

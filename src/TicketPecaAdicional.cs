@@ -131,7 +131,7 @@ namespace _elmeTix
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpa_CodigoPecaAdicional", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpa_CodigoPecaAdicional", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		[DataMember(Order=5)]
 		public int tpa_CodigoPecaAdicional
 		{

@@ -60,7 +60,8 @@ namespace _elmeTix
                                a => a.tpa_NumeroTicket == ((TicketPecaAdicional)p_InfoEntity).tpa_NumeroTicket &&
                                a.tpa_NumeroSerie == ((TicketPecaAdicional)p_InfoEntity).tpa_NumeroSerie &&
                                a.tpa_CodigoLoja == ((TicketPecaAdicional)p_InfoEntity).tpa_CodigoLoja &&
-                               a.tpa_NumeroItem == ((TicketPecaAdicional)p_InfoEntity).tpa_NumeroItem
+                               a.tpa_NumeroItem == ((TicketPecaAdicional)p_InfoEntity).tpa_NumeroItem &&
+                               a.tpa_CodigoPecaAdicional == ((TicketPecaAdicional)p_InfoEntity).tpa_CodigoPecaAdicional
                                );
                             return (T)Convert.ChangeType(entityPecaAdicional, typeof(TicketPecaAdicional));
 

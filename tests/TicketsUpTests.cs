@@ -19,6 +19,13 @@ namespace _elmeTix.Tests
             return new TicketPeca { tkp_CodigoLoja = 7, tkp_NumeroSerie = 1, tkp_NumeroTicket = numero, tkp_NumeroItem = item, tkp_CodigoPeca = codigoPeca, tkp_Status = 'A', tkp_TipoMedida = 'N' };
         }
 
+        private static TicketPeca WithAdicionais(TicketPeca peca, params int[] codigos)
+        {
+            foreach (int codigo in codigos)
+                peca.TicketPecaAdicional.Add(new TicketPecaAdicional { tpa_CodigoLoja = 7, tpa_NumeroSerie = 1, tpa_NumeroTicket = peca.tkp_NumeroTicket, tpa_NumeroItem = peca.tkp_NumeroItem, tpa_CodigoPecaAdicional = codigo });
+            return peca;
+        }
+
         private static TicketPecaServico NewServico(int numero, short item, short sequencia, decimal preco)
         {
             return new TicketPecaServico { tps_CodigoLoja = 7, tps_NumeroSerie = 1, tps_NumeroTicket = numero, tps_NumeroItem = item, tps_Sequencia = sequencia, tps_CodigoServico = 5, tps_Quantidade = 1, tps_PrecoUnitario = preco, tps_Status = 'A' };
@@ -36,7 +43,7 @@ namespace _elmeTix.Tests
             {
                 db.Insert(new OperadorLoja_Local { oll_CodigoLoja = 7, oll_CodigoOperador = 4 }, new OperadorLoja_Local { oll_CodigoLoja = 7, oll_CodigoOperador = 2 });
                 var ticket = NewTicket(100, new DateTime(2015, 3, 10), 0);
-                var peca = NewPeca(100, 1);
+                var peca = WithAdicionais(NewPeca(100, 1), 3, 4);
                 peca.TicketPecaServico.Add(NewServico(100, 1, 1, 9.5m));
                 ticket.TicketPeca.Add(peca);
                 ticket.FluxoCaixa.Add(NewFluxo(50, 100, 9.5m));
@@ -49,6 +56,7 @@ namespace _elmeTix.Tests
                     // year missing: year, month and week from the emission date; no operator: the shop's lowest
                     Assert.Equal(new object[] { (short)2015, (byte)3, (byte)11, 2, false }, new object[] { stored.TCK_Ano, stored.TCK_Mes, stored.TCK_Semana, stored.tck_CodigoOperadorEmitiu, stored.tck_Phenix });
                     Assert.Equal(1, c.TicketPeca.Count());
+                    Assert.Equal(2, c.TicketPecaAdicional.Count());
                     Assert.Equal(9.5m, c.TicketPecaServico.Single().tps_PrecoUnitario);
                     Assert.Equal(100, c.FluxoCaixa.Single().fcx_NumeroTicket);
                 }
@@ -56,8 +64,8 @@ namespace _elmeTix.Tests
                 var again = NewTicket(100, new DateTime(2015, 3, 10));
                 again.TCK_Ano = 2014;
                 again.tck_TotalPecas = 2;
-                // Piece 1 comes back relabelled and without its service, movement 50 with another value.
-                var relabelled = NewPeca(100, 1);
+                // Piece 1 comes back relabelled, with its two additional pieces and without its service, movement 50 with another value.
+                var relabelled = WithAdicionais(NewPeca(100, 1), 3, 4);
                 relabelled.tkp_Etiqueta = "B-7";
                 again.TicketPeca.Add(relabelled);
                 again.TicketPeca.Add(NewPeca(100, 2));
@@ -72,6 +80,7 @@ namespace _elmeTix.Tests
                     Assert.Equal(new object[] { (short)2014, null, 4, 2 }, new object[] { stored.TCK_Ano, stored.TCK_Mes, stored.tck_CodigoOperadorEmitiu, stored.tck_TotalPecas });
                     Assert.Equal(new[] { "1:B-7", "2:" }, c.TicketPeca.ToList().OrderBy(p => p.tkp_NumeroItem).Select(p => p.tkp_NumeroItem + ":" + p.tkp_Etiqueta));
                     Assert.Equal(9.5m, c.TicketPecaServico.Single().tps_PrecoUnitario);
+                    Assert.Equal(2, c.TicketPecaAdicional.Count());
                     Assert.Equal(new[] { "50:8.00", "51:1.00" }, c.FluxoCaixa.ToList().OrderBy(f => f.fcx_Codigo).Select(f => f.fcx_Codigo + ":" + f.fcx_ValorOriginal.ToString("F2", CultureInfo.InvariantCulture)));
                     Assert.Equal("second", c.TicketObservacao.Single().tko_Observacao);
                 }

@@ -3139,7 +3139,7 @@ CREATE TABLE dbo.ZDiaDetalhe (
     [zdd_Valor] money NOT NULL,
     [zdd_Taxa] money NOT NULL,
     [zdd_Prazo] smallint NOT NULL,
-    CONSTRAINT [PK_ZDiaDetalhe] PRIMARY KEY ([zdd_CodigoLoja], [zdd_SequenciaZDia])
+    CONSTRAINT [PK_ZDiaDetalhe] PRIMARY KEY ([zdd_CodigoLoja], [zdd_SequenciaZDia], [zdd_CodigoFormaPagamento])
 )
 GO
 

@@ -79,7 +79,7 @@ namespace _elmeTix
 		}
 		
 		[global::System.Runtime.Serialization.DataMemberAttribute(Order=3)]
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_zdd_CodigoFormaPagamento", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_zdd_CodigoFormaPagamento", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int zdd_CodigoFormaPagamento
 		{
 			get

@@ -497,8 +497,8 @@ namespace _elmeTix {
 
 			
 			/// <summary>
-			/// Detail rows match on both key columns, so a detail row follows this record only if
-			/// its zdd_CodigoLoja and zdd_SequenciaZDia both agree.
+			/// Detail rows match on both of this record's key columns, so a detail row follows this
+			/// record only if its zdd_CodigoLoja and zdd_SequenciaZDia both agree.
 			/// </summary>
 			[Association(Name="ZDia_ZDiaDetalhe", Storage="_ZDiaDetalhe", ThisKey="zdi_CodigoLoja,zdi_Sequencia", OtherKey="zdd_CodigoLoja,zdd_SequenciaZDia")]
 			[DataMember(Order=22, EmitDefaultValue=false)]

@@ -1646,7 +1646,8 @@ namespace _elmeTix
                                         //on vérifie que la ligne n'est pas déjà insérée
                                         var foundRowDetalhe = dataCentral.ZDiaDetalhe.Where(z =>
                                             z.zdd_CodigoLoja == oneRow.zdi_CodigoLoja
-                                            && z.zdd_SequenciaZDia == oneRow.zdi_Sequencia)
+                                            && z.zdd_SequenciaZDia == oneRow.zdi_Sequencia
+                                            && z.zdd_CodigoFormaPagamento == oneZdiaDetalhe.zdd_CodigoFormaPagamento)
                                             .FirstOrDefault();
 
                                         if (foundRowDetalhe == null)

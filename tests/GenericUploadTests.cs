@@ -277,7 +277,7 @@ namespace _elmeTix.Tests
         }
 
         [Fact]
-        public void ZDia_StoresANewHeaderWithItsFirstDetailAndCount_AndAddsNothingWhenSentAgain()
+        public void ZDia_StoresANewHeaderWithItsDetailsAndCount_AndAddsNothingWhenSentAgain()
         {
             using (var db = new CentralDatabase())
             {
@@ -296,7 +296,7 @@ namespace _elmeTix.Tests
                 using (var c = db.Context())
                 {
                     Assert.Equal(12, c.ZDia.Single().zdi_TotalTickets);
-                    Assert.Equal(10m, c.ZDiaDetalhe.Single().zdd_Valor);
+                    Assert.Equal(new[] { 10m, 20m }, c.ZDiaDetalhe.OrderBy(d => d.zdd_CodigoFormaPagamento).Select(d => d.zdd_Valor));
                     Assert.Equal(30m, c.ZdiaDetalheFormatoContagem.Single().zdr_TotalA);
                 }
             }

@@ -44,8 +44,8 @@ namespace _elmeTix
                 svcgco.AddRange(svcgco_allcountry);
                 // AddRange enumerates the deferred query at this point. It must happen before the
                 // using block disposes the context, or enumeration would fail. A group that is
-                // both newer and assigned to the shop appears twice in the list.
-                svcgco.AddRange(svcgco_for_shop);
+                // both newer and assigned to the shop is added only once.
+                svcgco.AddRange(svcgco_for_shop.AsEnumerable().Where(s => !svcgco_allcountry.Any(a => a.sgr_CodigoEmpresaLoja == s.sgr_CodigoEmpresaLoja && a.sgr_Codigo == s.sgr_Codigo)));
 
 
                     return svcgco;

@@ -145,8 +145,8 @@ namespace _elmeTix
 
                     obc.AddRange(obc_for_all);
                     // The shop query is enumerated while the context is still open. Rows matching
-                    // both queries are included twice.
-                    obc.AddRange(obc_for_shop);
+                    // both queries are added only once.
+                    obc.AddRange(obc_for_shop.AsEnumerable().Where(s => !obc_for_all.Any(a => a.obc_CodigoEmpresaLoja == s.obc_CodigoEmpresaLoja && a.obc_Codigo == s.obc_Codigo)));
 
                     return obc;
                 }
@@ -184,8 +184,8 @@ namespace _elmeTix
 
                     obm.AddRange(obm_for_all);
                     // The shop query is enumerated while the context is still open. Rows matching
-                    // both queries are included twice.
-                    obm.AddRange(obc_for_shop);
+                    // both queries are added only once.
+                    obm.AddRange(obc_for_shop.AsEnumerable().Where(s => !obm_for_all.Any(a => a.obm_CodigoEmpresaLoja == s.obm_CodigoEmpresaLoja && a.obm_Codigo == s.obm_Codigo)));
 
                     return obm;
                 }
@@ -223,8 +223,8 @@ namespace _elmeTix
 
                     oee.AddRange(oee_for_all);
                     // The shop query is enumerated while the context is still open. Rows matching
-                    // both queries are included twice.
-                    oee.AddRange(oee_for_shop);
+                    // both queries are added only once.
+                    oee.AddRange(oee_for_shop.AsEnumerable().Where(s => !oee_for_all.Any(a => a.obe_CodigoEmpresaLoja == s.obe_CodigoEmpresaLoja && a.obe_Codigo == s.obe_Codigo)));
 
                     return oee;
                 }
@@ -262,8 +262,8 @@ namespace _elmeTix
 
                     obt.AddRange(obt_for_all);
                     // The shop query is enumerated while the context is still open. Rows matching
-                    // both queries are included twice.
-                    obt.AddRange(obt_for_shop);
+                    // both queries are added only once.
+                    obt.AddRange(obt_for_shop.AsEnumerable().Where(s => !obt_for_all.Any(a => a.obt_CodigoEmpresaLoja == s.obt_CodigoEmpresaLoja && a.obt_Codigo == s.obt_Codigo)));
 
                     return obt;
                 }
@@ -365,8 +365,8 @@ namespace _elmeTix
 
                     jat.AddRange(jat_for_all);
                     // The shop query is enumerated while the context is still open. Rows matching
-                    // both queries are included twice.
-                    jat.AddRange(jat_for_shop);
+                    // both queries are added only once.
+                    jat.AddRange(jat_for_shop.AsEnumerable().Where(s => !jat_for_all.Any(a => a.jat_CodigoEmpresaLoja == s.jat_CodigoEmpresaLoja && a.jat_Codigo == s.jat_Codigo)));
 
                     return jat;
                 }

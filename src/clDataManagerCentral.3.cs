@@ -45,13 +45,12 @@ namespace _elmeTix
                                                     select srv;
                     
                     // New rows go first and flagged rows second. A row whose code is above
-                    // codelocal and that is also flagged for this shop appears twice, because
-                    // nothing removes the duplicate.
+                    // codelocal and that is also flagged for this shop is added only once.
                     _List.AddRange(_NewData);
                     // _DataToUpdate is still an unexecuted query, so this AddRange is what runs it
                     // against the database. It must happen before the using block disposes the
                     // context, or enumeration would fail on a disposed DataContext.
-                    _List.AddRange(_DataToUpdate);
+                    _List.AddRange(_DataToUpdate.AsEnumerable().Where(s => !_NewData.Any(a => a.jap_CodigoEmpresaLoja == s.jap_CodigoEmpresaLoja && a.jap_Codigo == s.jap_Codigo)));
 
                     return _List;
                 }
@@ -94,8 +93,8 @@ namespace _elmeTix
                     
                     _List.AddRange(_NewData);
                     // This runs the deferred flag query while db is still open. Rows that are both
-                    // newer than codelocal and flagged for the shop are added a second time.
-                    _List.AddRange(_DataToUpdate);
+                    // newer than codelocal and flagged for the shop are added only once.
+                    _List.AddRange(_DataToUpdate.AsEnumerable().Where(s => !_NewData.Any(a => a.jan_CodigoEmpresaLoja == s.jan_CodigoEmpresaLoja && a.jan_Codigo == s.jan_Codigo)));
 
                     return _List;
                 }
@@ -134,9 +133,9 @@ namespace _elmeTix
                                                 select srv;
                     
                     _List.AddRange(_NewData);
-                    // This runs the deferred flag query inside the using block. Duplicates with
-                    // _NewData are kept.
-                    _List.AddRange(_DataToUpdate);
+                    // This runs the deferred flag query inside the using block. Rows also in
+                    // _NewData are added only once.
+                    _List.AddRange(_DataToUpdate.AsEnumerable().Where(s => !_NewData.Any(a => a.jdd_CodigoEmpresaLoja == s.jdd_CodigoEmpresaLoja && a.jdd_Codigo == s.jdd_Codigo)));
 
                     return _List;
                 }
@@ -175,9 +174,9 @@ namespace _elmeTix
                                                 select srv;
 
                     _List.AddRange(_NewData);
-                    // This runs the deferred flag query inside the using block. Duplicates with
-                    // _NewData are kept.
-                    _List.AddRange(_DataToUpdate);
+                    // This runs the deferred flag query inside the using block. Rows also in
+                    // _NewData are added only once.
+                    _List.AddRange(_DataToUpdate.AsEnumerable().Where(s => !_NewData.Any(a => a.jfp_CodigoEmpresaLoja == s.jfp_CodigoEmpresaLoja && a.jfp_Codigo == s.jfp_Codigo)));
 
                     return _List;
                 }
@@ -216,9 +215,9 @@ namespace _elmeTix
                                                 select srv;
                     
                     _List.AddRange(_NewData);
-                    // This runs the deferred flag query inside the using block. Duplicates with
-                    // _NewData are kept.
-                    _List.AddRange(_DataToUpdate);
+                    // This runs the deferred flag query inside the using block. Rows also in
+                    // _NewData are added only once.
+                    _List.AddRange(_DataToUpdate.AsEnumerable().Where(s => !_NewData.Any(a => a.jin_CodigoEmpresaLoja == s.jin_CodigoEmpresaLoja && a.jin_Codigo == s.jin_Codigo)));
 
                     return _List;
                 }
@@ -257,9 +256,9 @@ namespace _elmeTix
                                                 select srv;
 
                     _List.AddRange(_NewData);
-                    // This runs the deferred flag query inside the using block. Duplicates with
-                    // _NewData are kept.
-                    _List.AddRange(_DataToUpdate);
+                    // This runs the deferred flag query inside the using block. Rows also in
+                    // _NewData are added only once.
+                    _List.AddRange(_DataToUpdate.AsEnumerable().Where(s => !_NewData.Any(a => a.jrt_CodigoEmpresaLoja == s.jrt_CodigoEmpresaLoja && a.jrt_Codigo == s.jrt_Codigo)));
 
                     return _List;
                 }
@@ -298,9 +297,9 @@ namespace _elmeTix
                                                 select srv;
 
                     _List.AddRange(_NewData);
-                    // This runs the deferred flag query inside the using block. Duplicates with
-                    // _NewData are kept.
-                    _List.AddRange(_DataToUpdate);
+                    // This runs the deferred flag query inside the using block. Rows also in
+                    // _NewData are added only once.
+                    _List.AddRange(_DataToUpdate.AsEnumerable().Where(s => !_NewData.Any(a => a.god_CodigoEmpresaLoja == s.god_CodigoEmpresaLoja && a.god_Codigo == s.god_Codigo)));
 
                     return _List;
                 }

@@ -9,9 +9,9 @@ namespace _elmeTix {
 
     /// <summary>
     /// Returns the knowledge sources the shop still needs. These are rows with a code above the
-    /// shop's last known code, plus rows marked for this shop in SincronizacaoLoja. The two sets
-    /// are not merged. For example, with codelocal 40, new rows 41 to 45, and marks for codes 12
-    /// and 43, the list is 41 to 45, then 12 and 43, so 43 appears twice.
+    /// shop's last known code, plus rows marked for this shop in SincronizacaoLoja that are not
+    /// already listed. For example, with codelocal 40, new rows 41 to 45, and marks for codes 12
+    /// and 43, the list is 41 to 45, then 12, so 43 is added only once.
     /// </summary>
     public List<ClienteFormaConhecimento> getCustomersKnowledge(int p_CodeShop, int codelocal, NTLog p_weblogger) {
       // The logger is stored in a shared field on each call, so later errors from this instance go
@@ -31,7 +31,7 @@ namespace _elmeTix {
           list.AddRange(knowladge);
           // AddRange enumerates the deferred join query here, while the context is still open.
           // Moving this after the using block would make it run on a disposed DataContext.
-          list.AddRange(shopKnowladge);
+          list.AddRange(shopKnowladge.AsEnumerable().Where(s => !knowladge.Any(a => a.cfc_CodigoEmpresaLoja == s.cfc_CodigoEmpresaLoja && a.cfc_Codigo == s.cfc_Codigo)));
           return list;
         }
       } catch (Exception e) {
@@ -57,7 +57,7 @@ namespace _elmeTix {
                               select srv);
 
           list.AddRange(profession);
-          list.AddRange(ShopProf);
+          list.AddRange(ShopProf.AsEnumerable().Where(s => !profession.Any(a => a.clp_CodigoEmpresaLoja == s.clp_CodigoEmpresaLoja && a.clp_Codigo == s.clp_Codigo)));
           return list;
         }
       } catch (Exception e) {
@@ -81,7 +81,7 @@ namespace _elmeTix {
                               select srv);
 
           list.AddRange(education);
-          list.AddRange(ShopEdu);
+          list.AddRange(ShopEdu.AsEnumerable().Where(s => !education.Any(a => a.cle_CodigoEmpresaLoja == s.cle_CodigoEmpresaLoja && a.cle_Codigo == s.cle_Codigo)));
           return list;
         }
       } catch (Exception e) {
@@ -105,7 +105,7 @@ namespace _elmeTix {
                               select srv);
 
           list.AddRange(income);
-          list.AddRange(ShopIn);
+          list.AddRange(ShopIn.AsEnumerable().Where(s => !income.Any(a => a.clr_CodigoEmpresaLoja == s.clr_CodigoEmpresaLoja && a.clr_Codigo == s.clr_Codigo)));
           return list;
         }
       } catch (Exception e) {
@@ -129,7 +129,7 @@ namespace _elmeTix {
                               select srv);
 
           list.AddRange(title);
-          list.AddRange(ShopTi);
+          list.AddRange(ShopTi.AsEnumerable().Where(s => !title.Any(a => a.clu_CodigoEmpresaLoja == s.clu_CodigoEmpresaLoja && a.clu_Codigo == s.clu_Codigo)));
           return list;
         }
       } catch (Exception e) {
@@ -153,7 +153,7 @@ namespace _elmeTix {
                               select srv);
 
           list.AddRange(country);
-          list.AddRange(ShopCountry);
+          list.AddRange(ShopCountry.AsEnumerable().Where(s => !country.Any(a => a.pai_Codigo == s.pai_Codigo)));
           return list;
         }
       } catch (Exception e) {
@@ -177,7 +177,7 @@ namespace _elmeTix {
                               select srv);
 
           list.AddRange(money);
-          list.AddRange(ShopMoney);
+          list.AddRange(ShopMoney.AsEnumerable().Where(s => !money.Any(a => a.clm_CodigoEmpresaLoja == s.clm_CodigoEmpresaLoja && a.clm_Codigo == s.clm_Codigo)));
           return list;
         }
       } catch (Exception e) {

@@ -66,9 +66,9 @@ namespace _elmeTix
                                   where sl.szl_Prefixo == "DPE" && sl.szl_CodigoLoja == p_CodeShop
                                   select srv);
                     locallist.AddRange(filterlocals);
-                    // Newer rows come first and flagged rows follow. Nothing removes overlaps, so
-                    // a row that is both newer and flagged is listed twice.
-                    locallist.AddRange(BadSyn);
+                    // Newer rows come first and flagged rows follow. A row that is both newer
+                    // and flagged is added only once.
+                    locallist.AddRange(BadSyn.AsEnumerable().Where(s => !filterlocals.Any(a => a.dpe_CodigoEmpresaLoja == s.dpe_CodigoEmpresaLoja && a.dpe_Codigo == s.dpe_Codigo)));
                 }
                 return locallist;
             }
@@ -98,7 +98,7 @@ namespace _elmeTix
                                   where sl.szl_Prefixo == "CON" && sl.szl_CodigoLoja == p_CodeShop
                                   select srv);
                     locallist.AddRange(filterlocals);
-                    locallist.AddRange(BadSyn);
+                    locallist.AddRange(BadSyn.AsEnumerable().Where(s => !filterlocals.Any(a => a.con_CodigoEmpresaLoja == s.con_CodigoEmpresaLoja && a.con_Codigo == s.con_Codigo)));
                 }
                 return locallist;
             }
@@ -128,7 +128,7 @@ namespace _elmeTix
                                   where sl.szl_Prefixo == "PGR" && sl.szl_CodigoLoja == p_CodeShop
                                   select srv);
                     locallist.AddRange(filterlocals);
-                    locallist.AddRange(BadSyn);
+                    locallist.AddRange(BadSyn.AsEnumerable().Where(s => !filterlocals.Any(a => a.pgr_CodigoEmpresaLoja == s.pgr_CodigoEmpresaLoja && a.pgr_Codigo == s.pgr_Codigo)));
                 }
                 return locallist;
             }
@@ -183,7 +183,7 @@ namespace _elmeTix
                                   where sl.szl_Prefixo == "PRM" && sl.szl_CodigoLoja == p_CodeShop
                                   select srv);
                     locallist.AddRange(filterlocals);
-                    locallist.AddRange(BadSyn);
+                    locallist.AddRange(BadSyn.AsEnumerable().Where(s => !filterlocals.Any(a => a.prm_CodigoEmpresaLoja == s.prm_CodigoEmpresaLoja && a.prm_Codigo == s.prm_Codigo)));
                 }
                 return locallist;
             }
@@ -239,8 +239,7 @@ namespace _elmeTix
                     var filterlocals = dt.Indicador.Where(s => s.ind_Codigo > codelocal && s.ind_Ativo == 49).ToList();
 
                     // The flagged query also matches rows newer than codelocal. A row that is both
-                    // newer and flagged appears twice in the result, so callers must tolerate
-                    // duplicates.
+                    // newer and flagged is added only once.
                     var BadSyn = (from des in dt.Indicador
                                   join sl in dt.SincronizacaoLoja on des.ind_Codigo equals sl.szl_Codigo
                                   where sl.szl_Prefixo == "IND"
@@ -248,7 +247,7 @@ namespace _elmeTix
                                   && des.ind_Ativo == 49
                                   select des);
                     locallist.AddRange(filterlocals);
-                    locallist.AddRange(BadSyn);
+                    locallist.AddRange(BadSyn.AsEnumerable().Where(s => !filterlocals.Any(a => a.ind_CodigoEmpresaLoja == s.ind_CodigoEmpresaLoja && a.ind_Codigo == s.ind_Codigo)));
                 }
                 return locallist;
             }

@@ -14,7 +14,7 @@ namespace _elmeTix
         /// <summary>
         /// Returns the staff roles whose code is above codelocal plus those flagged for this shop
         /// in SincronizacaoLoja under the prefix "OFN". A role that is both newer and flagged
-        /// appears twice in the result. A codelocal of 0 or below returns every role with a
+        /// is added only once. A codelocal of 0 or below returns every role with a
         /// positive code.
         /// </summary>
         public List<OperadorFuncao> getOpertorsFunction(int p_CodeShop, int codelocal, NTLog p_weblogger)
@@ -42,9 +42,9 @@ namespace _elmeTix
 
                     //Adding to a list all records of the tables that come from resync and post update
                     par_liOperadorFuncaoAAlterar.AddRange(operadorFuncaoCentral);
-                    // The newer records come first, then the flagged ones. No duplicates are
-                    // removed.
-                    par_liOperadorFuncaoAAlterar.AddRange(syncOperadorFuncao);
+                    // The newer records come first, then the flagged ones. A record in both is
+                    // added only once.
+                    par_liOperadorFuncaoAAlterar.AddRange(syncOperadorFuncao.AsEnumerable().Where(s => !operadorFuncaoCentral.Any(a => a.ofn_CodigoEmpresaLoja == s.ofn_CodigoEmpresaLoja && a.ofn_Codigo == s.ofn_Codigo)));
 
                     return par_liOperadorFuncaoAAlterar;
                 }
@@ -60,7 +60,7 @@ namespace _elmeTix
 
         /// <summary>
         /// Same rules as getOpertorsFunction, for leaving reasons flagged under the prefix "OMS". A
-        /// reason that is both newer and flagged is returned twice.
+        /// reason that is both newer and flagged is added only once.
         /// </summary>
         public List<OperadorMotivoSaida> getOpertorsExitMotivation(int p_CodeShop, int codelocal, NTLog p_weblogger)
         {
@@ -85,7 +85,7 @@ namespace _elmeTix
 
                     //Adding to a list all records of the tables that come from resync and post update
                     par_liOperadorMotivoSaidaAAlterar.AddRange(operadorMotivoSaidaCentral);
-                    par_liOperadorMotivoSaidaAAlterar.AddRange(syncOperadorMotivoSaida);
+                    par_liOperadorMotivoSaidaAAlterar.AddRange(syncOperadorMotivoSaida.AsEnumerable().Where(s => !operadorMotivoSaidaCentral.Any(a => a.oms_CodigoEmpresaLoja == s.oms_CodigoEmpresaLoja && a.oms_Codigo == s.oms_Codigo)));
 
                     return par_liOperadorMotivoSaidaAAlterar;
                 }
@@ -194,7 +194,7 @@ namespace _elmeTix
 
                     //Adding to a list all records of the tables that come from resync and post update
                     par_liAgreementAlterar.AddRange(agreementCentral);
-                    par_liAgreementAlterar.AddRange(syncOperadorFuncao);
+                    par_liAgreementAlterar.AddRange(syncOperadorFuncao.AsEnumerable().Where(s => !agreementCentral.Any(a => a.ccv_CodigoEmpresaLoja == s.ccv_CodigoEmpresaLoja && a.ccv_Codigo == s.ccv_Codigo)));
 
                     return par_liAgreementAlterar;
                 }
@@ -210,7 +210,7 @@ namespace _elmeTix
         /// <summary>
         /// The newer part is limited to this shop's own software, but it keeps inactive rows. The
         /// flagged part, under the prefix "USE", keeps only rows whose use_Ativo equals 49. A row
-        /// can appear in both parts.
+        /// in both parts is added only once.
         /// </summary>
         public List<UnidadeSoftwareExterno> getShopSoftware(int p_CodeShop, int codelocal, NTLog p_weblogger)
         {
@@ -235,7 +235,7 @@ namespace _elmeTix
 
                     //Adding to a list all records of the tables that come from resync and post update
                     par_liSoftwareAAlterar.AddRange(ExternalSoftwareCentral);
-                    par_liSoftwareAAlterar.AddRange(syncUnidadeSoftwareExterno);
+                    par_liSoftwareAAlterar.AddRange(syncUnidadeSoftwareExterno.AsEnumerable().Where(s => !ExternalSoftwareCentral.Any(a => a.use_Codigo == s.use_Codigo)));
 
                     return par_liSoftwareAAlterar;
                 }

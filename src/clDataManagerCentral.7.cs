@@ -21,8 +21,7 @@ namespace _elmeTix
                 using (DataCentralDataContext DataDC = new DataCentralDataContext(s_ConnexionStringCentrale))
                 {
                     // These are indicators above the store's last known local code, for this shop.
-                    // A row that is above codelocal and also flagged under IMT appears twice in
-                    // the result, because the two lists are simply concatenated.
+                    // A row that is above codelocal and also flagged under IMT is added only once.
                     List<IndicadorMeta> lstindicateur1 = DataDC.IndicadorMeta.Where(s => s.imt_CodigoIndicador > codelocal && s.imt_CodigoLoja == p_CodeShop).ToList();
                     var lstindicateur = from des in DataDC.IndicadorMeta
                                         join sl in DataDC.SincronizacaoLoja on des.imt_CodigoIndicador equals sl.szl_Codigo
@@ -31,7 +30,7 @@ namespace _elmeTix
                     delst.AddRange(lstindicateur1);
                     // This enumerates the join inside the using block so it runs before the
                     // context is disposed.
-                    delst.AddRange(lstindicateur);
+                    delst.AddRange(lstindicateur.AsEnumerable().Where(s => !lstindicateur1.Any(a => a.imt_CodigoEmpresa == s.imt_CodigoEmpresa && a.imt_CodigoLoja == s.imt_CodigoLoja && a.imt_CodigoIndicador == s.imt_CodigoIndicador && a.imt_Ano == s.imt_Ano && a.imt_Mes == s.imt_Mes)));
                     return delst;
 
                 }
@@ -59,14 +58,14 @@ namespace _elmeTix
                 using (DataCentralDataContext DataDC = new DataCentralDataContext(s_ConnexionStringCentrale))
                 {
                     // These are recipients newer than codelocal for this shop. Recipients also
-                    // flagged under EMD are appended again, so one code can occur twice.
+                    // flagged under EMD are added only once.
                     List<EmailDestinatario> lstemail = DataDC.EmailDestinatario.Where(s => s.emd_Codigo > codelocal && s.emd_CodigoLoja == p_CodeShop).ToList();
                     var lstEmailDest = from des in DataDC.EmailDestinatario
                                        join sl in DataDC.SincronizacaoLoja on des.emd_Codigo equals sl.szl_Codigo
                                        where sl.szl_Prefixo == "EMD" && sl.szl_CodigoLoja == p_CodeShop
                                        select des;
                     lst.AddRange(lstemail);
-                    lst.AddRange(lstEmailDest);
+                    lst.AddRange(lstEmailDest.AsEnumerable().Where(s => !lstemail.Any(a => a.emd_Codigo == s.emd_Codigo)));
                     return lst;
                 }
             }
@@ -210,8 +209,8 @@ namespace _elmeTix
                                    where sl.szl_Prefixo == "PDV" && sl.szl_CodigoLoja == p_CodeShop
                                    select des;
                     lst.AddRange(lstDev);
-                    // Rows matched by both parts are added twice.
-                    lst.AddRange(lstReturn);
+                    // Rows matched by both parts are added only once.
+                    lst.AddRange(lstReturn.AsEnumerable().Where(s => !lstDev.Any(a => a.pdv_CodigoEmpresaLoja == s.pdv_CodigoEmpresaLoja && a.pdv_CodigoProduto == s.pdv_CodigoProduto)));
                     return lst;
                 }
             }

@@ -25,7 +25,7 @@ namespace _elmeTix
                 using (var dc = new DataCentralDataContext(s_ConnexionStringCentrale))
                 {
                     // Non-B2B questions linked to this shop and newer than codelocal. Every row
-                    // here also matches res2, so it is added to the list twice.
+                    // here also matches res2, but it is added to the list only once.
                     var res = from des in dc.PerguntasGerais
                               join pr in dc.TabelaPerguntasGeraisLoja
                                   on new {tgl_CodigoPerguntasGerais = des.pge_Codigo, tgl_CodigoEmpresa = des.pge_CodigoEmpresaLoja}
@@ -45,7 +45,8 @@ namespace _elmeTix
                                where des.pge_Codigo > codelocal && des.pge_ApenasClienteB2B == '1'
                                select des;
                     // B2B-only questions flagged for this shop in the sync table under the "PGE"
-                    // prefix. A question can come from both this query and res3.
+                    // prefix. A question can come from both this query and res3; it is added only
+                    // once.
                     var res4 = from des in dc.PerguntasGerais
                                join sl in dc.SincronizacaoLoja on des.pge_Codigo equals sl.szl_Codigo
                                where sl.szl_Prefixo == "PGE" && sl.szl_CodigoLoja == p_CodeShop &&
@@ -56,9 +57,9 @@ namespace _elmeTix
                     // calls must stay inside the using block; enumerating after the context is
                     // disposed would fail.
                     list.AddRange(res);
-                    list.AddRange(res2);
+                    list.AddRange(res2.AsEnumerable().Where(s => !list.Any(a => a.pge_CodigoEmpresaLoja == s.pge_CodigoEmpresaLoja && a.pge_Codigo == s.pge_Codigo)));
                     list.AddRange(res3);
-                    list.AddRange(res4);
+                    list.AddRange(res4.AsEnumerable().Where(s => !list.Any(a => a.pge_CodigoEmpresaLoja == s.pge_CodigoEmpresaLoja && a.pge_Codigo == s.pge_Codigo)));
                     return list;
                 }
             }

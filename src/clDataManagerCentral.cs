@@ -574,8 +574,8 @@ namespace _elmeTix
                         && (s.oll_CodigoOperador < 0 || s.oll_AlteradoPeloCentral == 49)).ToList();
 
                         // These are operators with a pending OPE sync entry for this shop, matched
-                        // on operator code. An operator in both sets, or with several OPE entries,
-                        // appears more than once in the result.
+                        // on operator code. An operator in both sets is added only once; one
+                        // with several OPE entries still appears more than once.
                         var queryMeta =
                         from ope in DataModelCentral.OperadorLoja_Local
                         join sl in DataModelCentral.SincronizacaoLoja
@@ -586,7 +586,7 @@ namespace _elmeTix
                         l_opeLojLocal.AddRange(lopeloc);
                         // The join is executed here, inside the using, so it runs before the
                         // context is disposed.
-                        l_opeLojLocal.AddRange(queryMeta);
+                        l_opeLojLocal.AddRange(queryMeta.AsEnumerable().Where(s => !lopeloc.Any(a => a.oll_CodigoEmpresa == s.oll_CodigoEmpresa && a.oll_CodigoOperador == s.oll_CodigoOperador && a.oll_CodigoLoja == s.oll_CodigoLoja)));
                         // The entities are tracked by this context, but SubmitChanges is not
                         // called, so the overwritten fields reach only the returned objects and
                         // not the database.
@@ -709,7 +709,7 @@ namespace _elmeTix
                         && (s.oll_CodigoOperador < 0 || s.oll_AlteradoPeloCentral == 49)).ToList();
                         l_opeLojLocal.AddRange(ope2);
                         // The join is enumerated by AddRange here while the context is still open.
-                        l_opeLojLocal.AddRange(router);
+                        l_opeLojLocal.AddRange(router.AsEnumerable().Where(s => !ope2.Any(a => a.oll_CodigoEmpresa == s.oll_CodigoEmpresa && a.oll_CodigoOperador == s.oll_CodigoOperador && a.oll_CodigoLoja == s.oll_CodigoLoja)));
                         return l_opeLojLocal;
                     }
 

@@ -63,8 +63,11 @@ namespace _elmeTix.Tests
                 Rows(db, c => new ProdutoMarca { prm_Codigo = c });
                 Rows(db, c => new DataPrevistaEntrega { dpe_Codigo = c });
                 Rows(db, c => new ProdutoDevolucao { pdv_CodigoProduto = c });
-                Flag(db, "OBC", "OBM", "OBE", "OBT", "JAT", "JAP", "JAN", "JDD", "JFP", "JIN", "JRT", "GOD", "CFC", "CLP", "CLE", "CLR", "CLU",
-                    "PAI", "CLM", "OFN", "OMS", "CCV", "CON", "PGR", "PRM", "DPE", "PDV");
+                var prefixes = new[] { "OBC", "OBM", "OBE", "OBT", "JAT", "JAP", "JAN", "JDD", "JFP", "JIN", "JRT", "GOD", "CFC", "CLP", "CLE", "CLR", "CLU",
+                    "PAI", "CLM", "OFN", "OMS", "CCV", "CON", "PGR", "PRM", "DPE", "PDV" };
+                Flag(db, prefixes);
+                // Row 3 is newer and flagged too: it is listed once.
+                db.Insert(prefixes.Select(p => Entry(7, p, 3)).ToArray());
                 var expected = new[] { 3, 1 };
 
                 Assert.Equal(expected, m.getObsColor(7, 2, db.Log).Select(r => r.obc_Codigo));
@@ -111,7 +114,7 @@ namespace _elmeTix.Tests
                 // Identity codes 1 to 5: 4 is another shop's, 5 is inactive and flagged for shop 7.
                 db.Insert(new[] { 1, 2, 3, 4, 5 }.Select(c => new UnidadeSoftwareExterno { use_Nome = "s" + c, use_Caminho = "p", use_CodigoLoja = c == 4 ? 8 : 7, use_Ativo = c == 5 ? '0' : '1' }).ToArray());
                 Flag(db, "SGR", "IND", "IMT", "EMD", "USE");
-                db.Insert(Entry(7, "USE", 5), Entry(7, "IND", 4));
+                db.Insert(Entry(7, "USE", 5), Entry(7, "IND", 4), Entry(7, "SGR", 3), Entry(7, "IND", 3), Entry(7, "IMT", 3), Entry(7, "EMD", 3), Entry(7, "USE", 3));
 
                 Assert.Equal(new[] { 3, 1 }, m.getGroupServices(7, 2, 1, db.Log).Select(r => r.sgr_Codigo));
                 Assert.Equal(new[] { 3, 1 }, m.getIndicators(7, 2, db.Log).Select(r => r.ind_Codigo));
@@ -189,8 +192,8 @@ namespace _elmeTix.Tests
                                     new TabelaPerguntasGeraisLoja { tgl_CodigoEmpresa = 1, tgl_CodigoLoja = 8, tgl_CodigoPerguntasGerais = 4 });
                 db.Insert(Entry(7, "PGE", 2), Entry(8, "PGE", 1));
 
-                // Newer linked questions, all linked ones (so the newer come twice), newer B2B ones, flagged B2B ones.
-                Assert.Equal(new[] { "B2B new", "B2B old, flagged", "new, linked", "new, linked", "old, linked" },
+                // Newer linked questions, then the other linked ones, newer B2B ones, flagged B2B ones.
+                Assert.Equal(new[] { "B2B new", "B2B old, flagged", "new, linked", "old, linked" },
                     db.Manager.getGeneralQuestions(7, 2, db.Log).Select(q => q.pge_Descricao).OrderBy(d => d, StringComparer.Ordinal));
             }
         }

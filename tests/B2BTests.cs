@@ -5,7 +5,7 @@ using Xunit;
 
 namespace _elmeTix.Tests
 {
-    /// <summary>Job 9: B2B customers, employees, uniforms and claims.</summary>
+    /// <summary>B2B customers, employees, uniforms and claims.</summary>
     public class B2BTests
     {
         private static void InsertCustomer(CentralDatabase db, int code, int shop, int? local, int? country)

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace _elmeTix.Tests
 {
-    /// <summary>Job 6: cards, packages, subscriptions and prepayments down.</summary>
+    /// <summary>Cards, packages, subscriptions and prepayments down.</summary>
     public class CardsPackagesSubscriptionsPrepaymentsDownTests
     {
         private static readonly DateTime LastSync = new DateTime(2024, 3, 1);

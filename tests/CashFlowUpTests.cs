@@ -5,7 +5,7 @@ using Xunit;
 
 namespace _elmeTix.Tests
 {
-    /// <summary>Job 12: cash flow sent up.</summary>
+    /// <summary>Cash flow sent up.</summary>
     public class CashFlowUpTests
     {
         private static FluxoCaixa NewFluxo(int codigo, int? numero, decimal valor)

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace _elmeTix.Tests
 {
-    /// <summary>Job 8: customer short links.</summary>
+    /// <summary>Customer short links.</summary>
     public class CustomerShortLinksTests
     {
         public class StoredLink

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace _elmeTix.Tests
 {
-    /// <summary>Job 7: customers down.</summary>
+    /// <summary>Customers down.</summary>
     public class CustomersDownTests
     {
         private static readonly DateTime LastSync = new DateTime(2024, 3, 1);

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace _elmeTix.Tests
 {
-    /// <summary>Job 13: customers sent up.</summary>
+    /// <summary>Customers sent up.</summary>
     public class CustomersUpTests
     {
         private static Cliente NewCliente(int codigo, string nome)

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace _elmeTix.Tests
 {
-    /// <summary>Job 16: generic upload (Up_InsertUpdateGenericTable, every entity case) and Up_GetUltimateCode.</summary>
+    /// <summary>Generic upload (Up_InsertUpdateGenericTable, every entity case) and Up_GetUltimateCode.</summary>
     public class GenericUploadTests
     {
         /// <summary>A row as a till sends it.</summary>

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace _elmeTix.Tests
 {
-    /// <summary>Job 19: the mapping helpers, which need no database.</summary>
+    /// <summary>The mapping helpers, which need no database.</summary>
     public class MapperTests
     {
         private static readonly NTLog log = new NTLog(TextWriter.Null);

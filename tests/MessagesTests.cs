@@ -5,7 +5,7 @@ using Xunit;
 
 namespace _elmeTix.Tests
 {
-    /// <summary>Job 4: messages and notice board.</summary>
+    /// <summary>Messages and notice board.</summary>
     public class MessagesTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace _elmeTix.Tests
 {
-    /// <summary>Job 14: operators and logins.</summary>
+    /// <summary>Operators and logins.</summary>
     public class OperatorsAndLoginsTests
     {
         private static OperadorLoja_Local NewOperador(int codigo, string nome)

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace _elmeTix.Tests
 {
-    /// <summary>Job 10: orders and pressing tickets.</summary>
+    /// <summary>Orders and pressing tickets.</summary>
     public class OrdersAndPressingTicketsTests
     {
         private static Orders Order(int shop, int ticket)

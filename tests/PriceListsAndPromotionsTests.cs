@@ -4,7 +4,7 @@ using Xunit;
 
 namespace _elmeTix.Tests
 {
-    /// <summary>Job 5: price lists, promotions and subscriptions of a shop.</summary>
+    /// <summary>Price lists, promotions and subscriptions of a shop.</summary>
     public class PriceListsAndPromotionsTests
     {
         private static SincronizacaoLoja Entry(int shop, string prefix, int code, char? info = null)

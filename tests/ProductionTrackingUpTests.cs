@@ -5,7 +5,7 @@ using Xunit;
 
 namespace _elmeTix.Tests
 {
-    /// <summary>Job 15: production tracking sent up.</summary>
+    /// <summary>Production tracking sent up.</summary>
     public class ProductionTrackingUpTests
     {
         private static Lot NewLot(Guid id, int numeroTicket)

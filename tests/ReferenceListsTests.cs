@@ -6,7 +6,7 @@ using Xunit;
 namespace _elmeTix.Tests
 {
     /// <summary>
-    /// Job 3: the reference lists a shop downloads. Most return the rows whose code is above the
+    /// The reference lists a shop downloads. Most return the rows whose code is above the
     /// shop's last code (codelocal), then the rows flagged for the shop in SincronizacaoLoja under
     /// the list's prefix. Each list here gets rows 1, 2 and 3, codelocal 2, row 1 flagged for shop
     /// 7 and row 2 flagged only for shop 8 (and for shop 7 under another prefix).

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace _elmeTix.Tests
 {
-    /// <summary>Job 1: shop set-up.</summary>
+    /// <summary>Shop set-up.</summary>
     public class ShopSetUpTests
     {
         [Fact]

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace _elmeTix.Tests
 {
-    /// <summary>Job 20: the shops master database (DataShopsCentralDataContext).</summary>
+    /// <summary>The shops master database (DataShopsCentralDataContext).</summary>
     public class ShopsMasterTests
     {
         [Fact]

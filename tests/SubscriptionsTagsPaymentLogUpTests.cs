@@ -5,7 +5,7 @@ using Xunit;
 
 namespace _elmeTix.Tests
 {
-    /// <summary>Job 17: subscriptions, tags and payment-change log sent up by a shop.</summary>
+    /// <summary>Subscriptions, tags and payment-change log sent up by a shop.</summary>
     public class SubscriptionsTagsPaymentLogUpTests
     {
         static TabelaPrecoServicoPacoteItemCartao Item(int service, short used)

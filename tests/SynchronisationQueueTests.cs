@@ -5,7 +5,7 @@ using Xunit;
 
 namespace _elmeTix.Tests
 {
-    /// <summary>Job 2: the shops' synchronisation queue (SincronizacaoLoja) and its companions.</summary>
+    /// <summary>The shops' synchronisation queue (SincronizacaoLoja) and its companions.</summary>
     public class SynchronisationQueueTests
     {
         private static SincronizacaoLoja Entry(int shop, string prefix, int code, string card = null, string customer = null, DateTime? inserted = null)

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace _elmeTix.Tests
 {
-    /// <summary>Job 11: tickets sent up.</summary>
+    /// <summary>Tickets sent up.</summary>
     public class TicketsUpTests
     {
         private static Ticket NewTicket(int numero, DateTime emissao, int operador = 4)

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace _elmeTix.Tests
 {
-    /// <summary>Job 18: the VAT journal (MELVATIA_AR_DiarioDeIva) a shop sends up.</summary>
+    /// <summary>The VAT journal (MELVATIA_AR_DiarioDeIva) a shop sends up.</summary>
     public class VatJournalTests
     {
         static MELVATIA_AR_DiarioDeIva Entry(int shop, int id, decimal total)

@@ -62,7 +62,7 @@ namespace _elmeTix
                                     try
                                     {
                                         //si pas de données on insere
-                                        dataCentral.TicketPrintedXML.InsertOnSubmit((TicketPrintedXML)oneRow);
+                                        dataCentral.TicketPrintedXML.InsertOnSubmit(oneRow);
                                         //on update dans la base central
                                         dataCentral.SubmitChanges();
                                         // Logged only after SubmitChanges returns, so a success
@@ -100,7 +100,7 @@ namespace _elmeTix
                                     try
                                     {
                                         //si pas de données on insere
-                                        dataCentral.TicketPayment.InsertOnSubmit((TicketPayment)oneRow);
+                                        dataCentral.TicketPayment.InsertOnSubmit(oneRow);
                                         //on update dans la base central
                                         dataCentral.SubmitChanges();
                                         log.Info("TicketPayment succesfully inserted: " + oneRow.tpm_ID);
@@ -128,7 +128,7 @@ namespace _elmeTix
                                     try
                                     {
                                         //si pas de données on insere
-                                        dataCentral.LogSynchroDownCliente.InsertOnSubmit((LogSynchroDownCliente)oneRow);
+                                        dataCentral.LogSynchroDownCliente.InsertOnSubmit(oneRow);
                                         //on update dans la base central
                                         dataCentral.SubmitChanges();
                                         // The success line logs the central id and the failure
@@ -161,7 +161,7 @@ namespace _elmeTix
                                     try
                                     {
                                         //si pas de données on insere
-                                        dataCentral.LogComunicacaoCliente.InsertOnSubmit((LogComunicacaoCliente)oneRow);
+                                        dataCentral.LogComunicacaoCliente.InsertOnSubmit(oneRow);
                                         //on update dans la base central
                                         dataCentral.SubmitChanges();
                                         // The success line logs the central key and the failure
@@ -205,7 +205,7 @@ namespace _elmeTix
                                         try
                                         {
                                             //si pas de données on insere
-                                            dataCentral.Document.InsertOnSubmit((Document)oneRow);
+                                            dataCentral.Document.InsertOnSubmit(oneRow);
                                             //on update dans la base central
                                             dataCentral.SubmitChanges();
                                             log.Info("Document succesfully inserted: " + oneRow.doc_ID);
@@ -264,7 +264,7 @@ namespace _elmeTix
                                         try
                                         {
                                             //si pas de données on insere
-                                            dataCentral.DocumentDuplicata.InsertOnSubmit((DocumentDuplicata)oneRow);
+                                            dataCentral.DocumentDuplicata.InsertOnSubmit(oneRow);
                                             //on update dans la base central
                                             dataCentral.SubmitChanges();
                                             log.Info("DocumentDuplicata succesfully inserted: " + oneRow.dod_ID);
@@ -319,7 +319,7 @@ namespace _elmeTix
                                         try
                                         {
                                             //si pas de données on insere
-                                            dataCentral.GrandTotal.InsertOnSubmit((GrandTotal)oneRow);
+                                            dataCentral.GrandTotal.InsertOnSubmit(oneRow);
                                             //on update dans la base central
                                             dataCentral.SubmitChanges();
                                             log.Info("GrandTotal succesfully inserted: " + oneRow.gtt_ID);
@@ -572,7 +572,7 @@ namespace _elmeTix
 
                                     //si pas de données on insere
                                     if (foundRow == null)
-                                        dataCentral.LogActionOptIn.InsertOnSubmit((LogActionOptIn)oneRow);
+                                        dataCentral.LogActionOptIn.InsertOnSubmit(oneRow);
                                     // SubmitChanges runs even when nothing was queued. An existing
                                     // row therefore counts as success and appears in the returned
                                     // list.
@@ -611,7 +611,7 @@ namespace _elmeTix
                                     if (foundRow == null)
                                     {
                                         //si pas de données on insere
-                                        dataCentral.Delivery.InsertOnSubmit((Delivery)oneRow);
+                                        dataCentral.Delivery.InsertOnSubmit(oneRow);
                                         try
                                         {
                                             //on update dans la base central
@@ -1383,7 +1383,7 @@ namespace _elmeTix
                                     var orcamentoMontant = dataCentral.FluxoCaixa.Where(c => c.fcx_Codigo == oneRow.orc_CodigoFluxoCaixa && c.fcx_CodigoLoja == oneRow.orc_CodigoLoja).FirstOrDefault();
                                     if (orcamentoMontant != null)
                                     {
-                                        dataCentral.Orcamento.InsertOnSubmit((Orcamento)oneRow);
+                                        dataCentral.Orcamento.InsertOnSubmit(oneRow);
                                         try
                                         {
                                             //on update dans la base central
@@ -1535,7 +1535,7 @@ namespace _elmeTix
 
                                     if (foundOrcamento != null)
                                     {
-                                        dataCentral.OrcamentoProduto.InsertOnSubmit((OrcamentoProduto)oneRow);
+                                        dataCentral.OrcamentoProduto.InsertOnSubmit(oneRow);
                                         try
                                         {
                                             //on update dans la base central
@@ -1606,8 +1606,7 @@ namespace _elmeTix
                                         foundZdi.zdi_StatusPostClosing = oneRow.zdi_StatusPostClosing;
                                         foundZdi.zdi_StatusPostClosingText = oneRow.zdi_StatusPostClosingText;
 
-                                        // The cast is redundant; foundZdi is already a ZDia.
-                                        dataCentral.ZDia.InsertOnSubmit((ZDia)foundZdi);
+                                        dataCentral.ZDia.InsertOnSubmit(foundZdi);
 
                                         try
                                         {
@@ -1664,7 +1663,7 @@ namespace _elmeTix
                                             newZDiaDetalhe.zdd_Prazo = oneZdiaDetalhe.zdd_Prazo;
 
                                             //si pas de données on insere
-                                            dataCentral.ZDiaDetalhe.InsertOnSubmit((ZDiaDetalhe)newZDiaDetalhe);
+                                            dataCentral.ZDiaDetalhe.InsertOnSubmit(newZDiaDetalhe);
                                             // Incremented before SubmitChanges, so the logged
                                             // count is attempts, not confirmed rows.
                                             rowDetalhe = rowDetalhe + 1;
@@ -1789,7 +1788,7 @@ namespace _elmeTix
                                             dataDetalheFormatoContagem.zdr_CashOutToBank = oneZdiaDetalheFormatoContagem.zdr_CashOutToBank;
 
                                             //si pas de données on insere
-                                            dataCentral.ZdiaDetalheFormatoContagem.InsertOnSubmit((ZdiaDetalheFormatoContagem)dataDetalheFormatoContagem);
+                                            dataCentral.ZdiaDetalheFormatoContagem.InsertOnSubmit(dataDetalheFormatoContagem);
                                             // Counts attempts, as in the detail loop above.
                                             rowDetalheFormatoContagem = rowDetalheFormatoContagem + 1;
 
@@ -1975,7 +1974,7 @@ namespace _elmeTix
                                         {
                                             //on insert dans la base central
 
-                                            dataCentral.CartaoCliente.InsertOnSubmit((CartaoCliente)oneRow);
+                                            dataCentral.CartaoCliente.InsertOnSubmit(oneRow);
                                             try
                                             {
                                                 //on update dans la base central
@@ -2065,7 +2064,7 @@ namespace _elmeTix
                                         }
                                         else
                                         {
-                                            dataCentral.TabelaPrecoServicoPacoteItemCartao.InsertOnSubmit((TabelaPrecoServicoPacoteItemCartao)TPSPI);
+                                            dataCentral.TabelaPrecoServicoPacoteItemCartao.InsertOnSubmit(TPSPI);
                                             try
                                             {
                                                 // After the insert, the row is looked up again to

@@ -176,7 +176,7 @@ namespace _elmeTix
                                                            where s.obm_Codigo > codelocal
                                                            select s).ToList();
 
-                    IQueryable<ObservacaoMarca> obc_for_shop =
+                    IQueryable<ObservacaoMarca> obm_for_shop =
                             from srv in m_DataContext.ObservacaoMarca
                             join sl in m_DataContext.SincronizacaoLoja on srv.obm_Codigo equals sl.szl_Codigo
                             where sl.szl_Prefixo == "OBM" && sl.szl_CodigoLoja == p_CodeShop
@@ -185,7 +185,7 @@ namespace _elmeTix
                     obm.AddRange(obm_for_all);
                     // The shop query is enumerated while the context is still open. Rows matching
                     // both queries are added only once.
-                    obm.AddRange(obc_for_shop.AsEnumerable().Where(s => !obm_for_all.Any(a => a.obm_CodigoEmpresaLoja == s.obm_CodigoEmpresaLoja && a.obm_Codigo == s.obm_Codigo)));
+                    obm.AddRange(obm_for_shop.AsEnumerable().Where(s => !obm_for_all.Any(a => a.obm_CodigoEmpresaLoja == s.obm_CodigoEmpresaLoja && a.obm_Codigo == s.obm_Codigo)));
 
                     return obm;
                 }

@@ -186,7 +186,7 @@ namespace _elmeTix
 
                     // This query is deferred and is enumerated by AddRange before the context is
                     // disposed.
-                    IQueryable<Convenio> syncOperadorFuncao = (from des in dcCentral.Convenio
+                    IQueryable<Convenio> syncAgreement = (from des in dcCentral.Convenio
                                                                      join sl in dcCentral.SincronizacaoLoja
                                                                      on des.ccv_Codigo equals sl.szl_Codigo
                                                                      where sl.szl_Prefixo == "CCV" && sl.szl_CodigoLoja == p_CodeShop                                                                    
@@ -194,7 +194,7 @@ namespace _elmeTix
 
                     //Adding to a list all records of the tables that come from resync and post update
                     par_liAgreementAlterar.AddRange(agreementCentral);
-                    par_liAgreementAlterar.AddRange(syncOperadorFuncao.AsEnumerable().Where(s => !agreementCentral.Any(a => a.ccv_CodigoEmpresaLoja == s.ccv_CodigoEmpresaLoja && a.ccv_Codigo == s.ccv_Codigo)));
+                    par_liAgreementAlterar.AddRange(syncAgreement.AsEnumerable().Where(s => !agreementCentral.Any(a => a.ccv_CodigoEmpresaLoja == s.ccv_CodigoEmpresaLoja && a.ccv_Codigo == s.ccv_Codigo)));
 
                     return par_liAgreementAlterar;
                 }

@@ -8,7 +8,7 @@ using Xunit;
 namespace _elmeTix.Tests
 {
     /// <summary>
-    /// The tables of sql/ that the jobs read (jobs 5, 8 and 11 among them): a NULL in a column that
+    /// The tables of sql/ that the jobs read: a NULL in a column that
     /// an entity maps to a bool, int or other plain value breaks every read of its table.
     /// </summary>
     public class SchemaTests

@@ -6,7 +6,7 @@ using Xunit;
 namespace _elmeTix.Tests
 {
     /// <summary>
-    /// Jobs 9, 11, 12, 15 and 16: a batch shares one data context, and a row it refuses must not be
+    /// The upload batches: a batch shares one data context, and a row it refuses must not be
     /// sent again with the rows after it.
     /// </summary>
     public class UploadBatchTests

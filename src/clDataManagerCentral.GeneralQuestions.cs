@@ -53,13 +53,16 @@ namespace _elmeTix
                                      des.pge_ApenasClienteB2B == '1'
                                select des;
 
+                    // A question already in the list is not added again.
+                    Func<PerguntasGerais, bool> notListed = s => !list.Any(a => a.pge_CodigoEmpresaLoja == s.pge_CodigoEmpresaLoja && a.pge_Codigo == s.pge_Codigo);
+
                     // The queries are deferred and only run against the database here, so these
                     // calls must stay inside the using block; enumerating after the context is
                     // disposed would fail.
                     list.AddRange(res);
-                    list.AddRange(res2.AsEnumerable().Where(s => !list.Any(a => a.pge_CodigoEmpresaLoja == s.pge_CodigoEmpresaLoja && a.pge_Codigo == s.pge_Codigo)));
+                    list.AddRange(res2.AsEnumerable().Where(notListed));
                     list.AddRange(res3);
-                    list.AddRange(res4.AsEnumerable().Where(s => !list.Any(a => a.pge_CodigoEmpresaLoja == s.pge_CodigoEmpresaLoja && a.pge_Codigo == s.pge_Codigo)));
+                    list.AddRange(res4.AsEnumerable().Where(notListed));
                     return list;
                 }
             }

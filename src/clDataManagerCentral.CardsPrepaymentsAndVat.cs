@@ -185,9 +185,8 @@ namespace _elmeTix
             {
                 using (DataCentralDataContext l_centraldc = new DataCentralDataContext(s_ConnexionStringCentrale))
                 {
-                    // FirstOrDefault returns null when the shop has no row, so reading
-                    // uni_IdMember then throws; the catch logs and rethrows it.
-                    return l_centraldc.pWS_Synchro_GetMemberByShop(p_CodeShop).FirstOrDefault().uni_IdMember;
+                    // A shop with no row gives null.
+                    return l_centraldc.pWS_Synchro_GetMemberByShop(p_CodeShop).FirstOrDefault()?.uni_IdMember;
                 }
             }
             catch (Exception ex)

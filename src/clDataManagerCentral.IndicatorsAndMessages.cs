@@ -111,12 +111,10 @@ namespace _elmeTix
 
                 using (DataCentralDataContext DataDC = new DataCentralDataContext(s_ConnexionStringCentrale))
                 {
-                    // The join on 0 equals 0 pairs every image with every IMG sync row for this
-                    // shop. No such row gives an empty list, and each extra row repeats every
-                    // image once more.
+                    // Every image is sent, once, while the shop has an IMG sync row. No such row
+                    // gives an empty list.
                     var lstimg = from img in DataDC.ImagemPromocao
-                                 join sl in DataDC.SincronizacaoLoja on 0 equals 0
-                                 where sl.szl_Prefixo == "IMG" && sl.szl_CodigoLoja == p_CodeShop
+                                 where DataDC.SincronizacaoLoja.Any(sl => sl.szl_Prefixo == "IMG" && sl.szl_CodigoLoja == p_CodeShop)
                                  select img;
                     // AddRange runs the deferred query here, while the data context is still open.
                     // Returning the query itself would fail once the using block disposes the

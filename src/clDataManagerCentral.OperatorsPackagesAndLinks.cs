@@ -67,12 +67,11 @@ namespace _elmeTix
                                     dcDataBase.SubmitChanges();
 
                                     log.Info("update succesfull for OperadorLoja_Local ID: " + oneRow.oll_CodigoOperador + " shop : " + oneRow.oll_CodigoLoja);
-                                    // Only updated operators are returned; newly inserted ones are
-                                    // saved but never added to this list.
                                     ls_OpeList.Add(oneRow);
                                 }
                                 catch (System.Exception ex)
                                 {
+                                    DiscardPendingChanges(dcDataBase);
                                     log.TraceException(ex);
                                     log.Error("UPDATING, ID OperadorLoja_Local: " + oneRow.oll_CodigoOperador + " shop : " + oneRow.oll_CodigoLoja + " " + ex.Message);
                                 }
@@ -85,9 +84,11 @@ namespace _elmeTix
                                 {
                                     dcDataBase.OperadorLoja_Local.InsertOnSubmit(oneRow);
                                     dcDataBase.SubmitChanges();
+                                    ls_OpeList.Add(oneRow);
                                 }
                                 catch (System.Exception ex)
                                 {
+                                    DiscardPendingChanges(dcDataBase);
                                     log.Error("INSERTING ID OperadorLoja_Local: " + oneRow.oll_CodigoOperador + " shop : " + oneRow.oll_CodigoLoja + " " + ex.Message);
                                     log.TraceException(ex);
                                 }

@@ -115,6 +115,7 @@ namespace _elmeTix
                             }
                             catch (SqlException ex)
                             {
+                                DiscardPendingChanges(context);
                                 // 2601 and 2627 are the SQL Server unique index and primary key
                                 // violations; the row is treated as already present and still
                                 // counts as done in the returned list.
@@ -132,6 +133,7 @@ namespace _elmeTix
                             }
                             catch (Exception e)
                             {
+                                DiscardPendingChanges(context);
                                 // Any other failure is logged and the row is left out of the
                                 // results, so the caller can tell it was not synchronised; the
                                 // loop carries on with the next order.

@@ -452,11 +452,10 @@ namespace _elmeTix
 
                                     try
                                     {
-                                        // When the insert succeeds, the row is not added to
-                                        // uploadedServicoItem. Only a duplicate-key insert puts a
-                                        // new row in the result.
                                         db.TabelaPrecoServicoPacoteItemCartaoExtrato.InsertOnSubmit(oneRow);
                                         db.SubmitChanges();
+
+                                        uploadedServicoItem.Add(oneRow);
                                     }
 
                                     catch (System.Data.SqlClient.SqlException sq_ex) when (sq_ex.Number == 2601 || sq_ex.Number == 2627)

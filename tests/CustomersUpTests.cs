@@ -48,14 +48,14 @@ namespace _elmeTix.Tests
         }
 
         [Fact]
-        public void UpExecuteUpdateServicoItem_InsertsANewStatementRowUnreported_AndReportsAnUpdatedOne()
+        public void UpExecuteUpdateServicoItem_ReportsANewStatementRowAndAnUpdatedOne()
         {
             using (var db = new CentralDatabase())
             {
                 var codigo = Guid.NewGuid();
                 Assert.Null(db.Manager.up_ExecuteUpdateServicoItem(new List<TabelaPrecoServicoPacoteItemCartaoExtrato>()));
 
-                Assert.Empty(db.Manager.up_ExecuteUpdateServicoItem(new List<TabelaPrecoServicoPacoteItemCartaoExtrato> { new TabelaPrecoServicoPacoteItemCartaoExtrato { pce_Codigo = codigo, pce_CodigoLoja = 7, pce_CodigoBarrasCartao = "C1", pce_CodigoServico = 5 } }));
+                Assert.Single(db.Manager.up_ExecuteUpdateServicoItem(new List<TabelaPrecoServicoPacoteItemCartaoExtrato> { new TabelaPrecoServicoPacoteItemCartaoExtrato { pce_Codigo = codigo, pce_CodigoLoja = 7, pce_CodigoBarrasCartao = "C1", pce_CodigoServico = 5 } }));
                 Assert.Single(db.Manager.up_ExecuteUpdateServicoItem(new List<TabelaPrecoServicoPacoteItemCartaoExtrato> { new TabelaPrecoServicoPacoteItemCartaoExtrato { pce_Codigo = codigo, pce_CodigoLoja = 7, pce_CodigoBarrasCartao = "C1", pce_CodigoServico = 6 }, null }));
 
                 using (var c = db.Context())

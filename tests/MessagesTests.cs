@@ -35,7 +35,7 @@ namespace _elmeTix.Tests
         }
 
         [Fact]
-        public void GetPicturePromo_SendsTheImagesOnlyToAShopWithAnImgEntry()
+        public void GetPicturePromo_SendsTheImagesOnceOnlyToAShopWithImgEntries()
         {
             using (var db = new CentralDatabase())
             {
@@ -43,7 +43,7 @@ namespace _elmeTix.Tests
                 db.Insert(new SincronizacaoLoja { ID = Guid.NewGuid(), szl_CodigoLoja = 8, szl_Prefixo = "IMG" });
 
                 Assert.Empty(db.Manager.getPicturePromo(7, db.Log));
-                db.Insert(new SincronizacaoLoja { ID = Guid.NewGuid(), szl_CodigoLoja = 7, szl_Prefixo = "IMG" });
+                db.Insert(new SincronizacaoLoja { ID = Guid.NewGuid(), szl_CodigoLoja = 7, szl_Prefixo = "IMG" }, new SincronizacaoLoja { ID = Guid.NewGuid(), szl_CodigoLoja = 7, szl_Prefixo = "IMG" });
                 Assert.Equal(new[] { 2, 3 }, db.Manager.getPicturePromo(7, db.Log).Select(i => i.imagem.Length).OrderBy(l => l));
             }
         }

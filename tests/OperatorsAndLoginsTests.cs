@@ -21,15 +21,16 @@ namespace _elmeTix.Tests
         }
 
         [Fact]
-        public void UpExecuteInsertUpdateOperators_StoresUnderTheShopsCompany_ReturningOnlyUpdatedOnes()
+        public void UpExecuteInsertUpdateOperators_StoresUnderTheShopsCompany_ReportingEachStoredOnePastARefusedOne()
         {
             using (var db = new CentralDatabase())
             {
                 db.Insert(new EmpresaLoja { eml_CodigoLoja = 7, eml_CodigoEmpresa = 1 });
                 Assert.Null(db.Manager.up_ExecuteInsertUpdateOperators(new List<OperadorLoja_Local>()));
+                Func<int, string, OperadorLoja_Local> refused = (codigo, nome) => { var o = NewOperador(codigo, nome); o.oll_DataNascimento = default(DateTime); return o; };   // SqlDateTime refuses year 1
 
-                Assert.Empty(db.Manager.up_ExecuteInsertUpdateOperators(new List<OperadorLoja_Local> { NewOperador(-5, "Ana"), NewOperador(6, "Bia") }));
-                Assert.Single(db.Manager.up_ExecuteInsertUpdateOperators(new List<OperadorLoja_Local> { NewOperador(-5, "Anna") }));
+                Assert.Equal(new[] { -5, 6 }, db.Manager.up_ExecuteInsertUpdateOperators(new List<OperadorLoja_Local> { refused(1, "Cid"), NewOperador(-5, "Ana"), NewOperador(6, "Bia") }).Select(o => o.oll_CodigoOperador));
+                Assert.Equal(new[] { -5 }, db.Manager.up_ExecuteInsertUpdateOperators(new List<OperadorLoja_Local> { refused(6, "Bea"), NewOperador(-5, "Anna") }).Select(o => o.oll_CodigoOperador));
 
                 using (var c = db.Context())
                 {

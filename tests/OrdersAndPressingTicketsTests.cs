@@ -60,6 +60,24 @@ namespace _elmeTix.Tests
         }
 
         [Fact]
+        public void UpdateOrders_LinksTheCoversOfAnOrderWhoseSaveIsRefused_AndGoesOnWithTheNextOrder()
+        {
+            using (var db = new CentralDatabase())
+            {
+                db.Insert(new Orders { ord_IDExternal = 100, ord_OrderSourceID = 2, ord_ShopCodeProduction = 7, ord_NumSerieTicket = 1, ord_NumTicket = 42 });
+                var refused = Order(7, 42);
+                refused.ord_DateProduction = default(DateTime);   // SqlDateTime refuses year 1
+                var next = Order(7, 43);
+                next.ord_IDExternal = 101;
+
+                var saved = db.Manager.UpdateOrders(new List<object> { refused, next }, "12", "1234", new List<Covers> { Cover("C1", "CV1", true, null) });
+
+                Assert.Equal(new int?[] { 101 }, saved.Select(o => o.ord_IDExternal));
+                Assert.Equal("1:7:42:,2:7:43:00043 / CV1:C1:True:1 / 1:CV1,2:CV1", Stored(db));
+            }
+        }
+
+        [Fact]
         public void UpdateOrders_MovesAnOrderToTheSendingShopOnlyWhileItHasNoTicket()
         {
             using (var db = new CentralDatabase())

@@ -49,8 +49,7 @@ namespace _elmeTix.Tests
                 Assert.Equal(new[] { "Balance" }, m.getEqt(7, 2, db.Log).Select(e => e.eqp_Nome));
                 Assert.Equal(new[] { "Epson" }, m.getPrinter(7, 2, db.Log).Select(p => p.imp_Nome));
                 Assert.Equal(42, m.GetMemberByShop(7, db.Log));
-                // A shop with no row: FirstOrDefault gives null and reading its member throws.
-                Assert.Throws<NullReferenceException>(() => m.GetMemberByShop(9, db.Log));
+                Assert.Null(m.GetMemberByShop(9, db.Log));
             }
         }
 
